@@ -1,0 +1,11 @@
+using UnityEngine;
+using System;
+
+namespace DCM
+{
+    [Serializable]
+    public enum CommonShaderProperties
+    {
+        _MainTex, _BumpMap, _Cube, _DecalTex, _Detail, _ParallaxMap, Other
+    }
+}

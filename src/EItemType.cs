@@ -1,0 +1,6 @@
+public enum EItemType
+{
+    Default,
+    Consumable,
+    Weapon
+}

@@ -1,0 +1,7 @@
+namespace OldTreeStudio
+{
+    public interface IMRock
+    {
+        void SwitchState();
+    }
+}

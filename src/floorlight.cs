@@ -1,0 +1,151 @@
+/*
+ * Keeps one ad controller alive across scenes: Start stores it in Instance, marks it to survive
+ * scene loads and then opens the "Pilot" scene. Twenty seconds later bonus22 creates the
+ * interstitial and bottom-left banner, hooks their events and queues the first interstitial
+ * request 30 seconds on. A failed interstitial load retries after another 30 seconds. A closed
+ * interstitial is followed by a new request. The banner cycle starts from ShowInterstitialAdbn and
+ * alternates timed destroys and reloads.
+ */
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using GoogleMobileAds.Api;
+
+public class floorlight : MonoBehaviour
+{
+    private InterstitialAd MyinterstitialAd;
+    private BannerView mybannerview;
+    private string InterstitialAdID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+    private string bannerID = "YOUR_BANNER_AD_UNIT_ID";
+
+    public static floorlight Instance { get; set; }
+    void Start()
+    {
+        // LoadSceneMode.Single unloads the current scene, so DontDestroyOnLoad is what keeps this
+        // object and its running coroutines alive after the switch.
+        Instance = this;
+        DontDestroyOnLoad(this.gameObject);
+        SceneManager.LoadScene("Pilot", LoadSceneMode.Single);
+        StartCoroutine(bonus22());
+    }
+    IEnumerator bonus22()
+    {
+        // Both ad fields stay null until this wait ends, so ShowInterstitialAd or any banner
+        // method called in the first 20 seconds has no object to use.
+        yield return new WaitForSeconds(20);
+        MyinterstitialAd = new InterstitialAd(InterstitialAdID);
+        mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
+
+        mybannerview.OnAdLoaded += HandleOnAdClosedban;
+        mybannerview.OnAdFailedToLoad += HandleOnAdFailedToLoadban;
+
+        MyinterstitialAd.OnAdClosed += HandleOnAdClosed;
+        MyinterstitialAd.OnAdLoaded += HandleOnAdLoad;
+        MyinterstitialAd.OnAdFailedToLoad += HandleOnAdFailedToLoad;
+        StartCoroutine(bonus101());
+    }
+    IEnumerator bonus101()
+    {
+        // The failure handler reuses this coroutine, so a failing interstitial is requested again
+        // every 30 seconds.
+        yield return new WaitForSeconds(30);
+        LoadInterstitialAd();
+    }
+    public void LoadInterstitialAd()
+    {
+        Instance = this;
+        AdRequest request = new AdRequest.Builder().Build();
+        MyinterstitialAd.LoadAd(request);
+    }
+    IEnumerator bonus99banner()
+    {
+        yield return new WaitForSeconds(10);
+        LoadInterstitialAdbn();
+    }
+    IEnumerator waitbanner()
+    {
+        yield return new WaitForSeconds(85);
+        LoadInterstitialAdbn();
+    }
+    IEnumerator waitbanner22()
+    {
+        yield return new WaitForSeconds(65);
+        // Runs 65 seconds after a banner request, and hidebanner then waits 85 more before the
+        // next request, so one cycle takes 65 + 85 = 150 seconds.
+        mybannerview.Destroy();
+        hidebanner();
+    }
+
+    public void hidebanner()
+    {
+        Instance = this;
+        StartCoroutine(waitbanner());
+    }
+
+    public void showhidebanner()
+    {
+        Instance = this;
+        StartCoroutine(waitbanner22());
+    }
+
+    public void LoadInterstitialAdbn()
+    {
+        Instance = this;
+        AdRequest request = new AdRequest.Builder().Build();
+        mybannerview.LoadAd(request);
+        showhidebanner();
+    }
+    public void ShowInterstitialAd()
+    {
+        Instance = this;
+        // When nothing is loaded yet, this call only starts a request, and the ad can appear only
+        // on a later call.
+        if (MyinterstitialAd.IsLoaded())
+        {
+            MyinterstitialAd.Show();
+        }
+        else
+        {
+            LoadInterstitialAd();
+        }
+    }
+    public void ShowInterstitialAdbn()
+    {
+        Instance = this;
+        showhidebanner();
+    }
+
+    public void HandleOnAdClosed(object sender, System.EventArgs args)
+    {
+        MyinterstitialAd.Destroy();
+        LoadInterstitialAd();
+    }
+    public void HandleOnAdLoad(object sender, System.EventArgs args)
+    {
+        
+    }
+    public void HandleOnAdFailedToLoad(object sender, AdFailedToLoadEventArgs args)
+    {
+        StartCoroutine(bonus101());
+
+    }
+
+
+    public void HandleOnAdClosedban(object sender, System.EventArgs args)
+    {
+
+    }
+    public void HandleOnAdLoadban(object sender, System.EventArgs args)
+    {
+        
+    }
+    public void HandleOnAdFailedToLoadban(object sender, AdFailedToLoadEventArgs args)
+    {
+        // The banner is requested again after 10 seconds, and that path also starts the 65-second
+        // destroy timer.
+        StartCoroutine(bonus99banner());
+
+    }
+}
