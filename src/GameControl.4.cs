@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public partial class GameControl : MonoBehaviour {
-    private void malhotra4()
+    private void privovia4()
     {
         for (int i = 0; i < BoardWaypoints4.transform.childCount; ++i)
         {

@@ -109,7 +109,7 @@ public partial class GameControl : MonoBehaviour {
     private Animator anim;
 
     private int worldonfit = 0;
-    public FixedTouchField FixedTouchField;
+    public InputManger2 FixedTouchField;
     private GameObject loadingicon;
     private GameObject Player4icon;
     private GameObject Player3icon;

@@ -7,7 +7,7 @@
 /// pieces at waypoints.Length: the first arrival sets a vivo flag and shows an ad, and four set
 /// flags fill the Winerdude screen.
 /// </summary>
-public class GameControl : UnityEngine.MonoBehaviour {
+public partial class GameControl : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Called once per frame. All sixteen stop checks run before any home check, so a piece that
     /// lands past its last waypoint is stopped and rebased first, and then seen as home further

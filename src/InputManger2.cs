@@ -18,7 +18,7 @@ public class InputManger2 : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
     protected int PointerId;
     [HideInInspector]
     public bool Pressed;
-    public FixedTouchField FixedTouchField;
+    public InputManger2 FixedTouchField;
     private CameraOrbit22 cam;
    protected float CameraangleSpeed = 0.5f;
     protected float CameraanglesY = 0;
