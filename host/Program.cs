@@ -27,6 +27,14 @@ namespace Start
         /// <summary>Boots the game with the settings, then plays the commands until quit or end of input.</summary>
         public static void Run(string[] args, TextReader input, TextWriter output)
         {
+            Boot(args, output);
+            string line;
+            while (!Engine.Quit && (line = input.ReadLine()) != null) Do(line, output);
+        }
+
+        /// <summary>Starts the game at the boot scene with the settings given.</summary>
+        public static void Boot(string[] args, TextWriter output)
+        {
             Engine.Reset();
             Engine.Out = output;
             UnityEngine.Random.Seed = Environment.TickCount;
@@ -46,14 +54,16 @@ namespace Start
             Scenes.Register();
             Engine.LoadScene("boot");
             Engine.Frame();
-            string line;
-            while (!Engine.Quit && (line = input.ReadLine()) != null)
-            {
-                if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#")) continue;
-                output.WriteLine("> " + line.Trim());
-                try { Command(line.Trim(), output); }
-                catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException) { output.WriteLine("[host] bad command: " + line.Trim()); }
-            }
+        }
+
+        /// <summary>Carries out one command line.</summary>
+        public static void Do(string line, TextWriter output)
+        {
+            line = line.Trim();
+            if (line.Length == 0 || line.StartsWith("#")) return;
+            output.WriteLine("> " + line);
+            try { Command(line, output); }
+            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException) { output.WriteLine("[host] bad command: " + line); }
         }
 
         static float Number(string s) => float.Parse(s, CultureInfo.InvariantCulture);

@@ -16,6 +16,9 @@ namespace Start
     {
         public const int PathLength = 46, Ring = 40;
 
+        // The board's middle, near where the scripts park the dragon and place their cameras.
+        static readonly Vector3 Origin = new Vector3(600, 600, 50);
+
         public static void Register()
         {
             Engine.RegisterScene("boot", Boot);
@@ -116,11 +119,11 @@ namespace Start
             if (square < Ring)
             {
                 var a = angle(RingIndex(player, square));
-                return new Vector3((float)(40 * Math.Cos(a)), 0, (float)(40 * Math.Sin(a)));
+                return Origin + new Vector3((float)(40 * Math.Cos(a)), 0, (float)(40 * Math.Sin(a)));
             }
             var b = angle(RingIndex(player, Ring - 1));
             float r = 40 - 6 * (square - Ring + 1);
-            return new Vector3((float)(r * Math.Cos(b)), 0, (float)(r * Math.Sin(b)));
+            return Origin + new Vector3((float)(r * Math.Cos(b)), 0, (float)(r * Math.Sin(b)));
         }
 
         static readonly string[][] Pieces =
@@ -151,19 +154,20 @@ namespace Start
 
             // Cameras.
             var center = Make("BoardCenter").transform;
-            Make("Main Camera", null, null, true, typeof(Camera), typeof(cameraposition), typeof(UnityStandardAssets.ImageEffects.ImageEffectBase)).transform.position = new Vector3(0, 80, -90);
+            center.position = Origin;
+            Make("Main Camera", null, null, true, typeof(Camera), typeof(cameraposition), typeof(UnityStandardAssets.ImageEffects.ImageEffectBase)).transform.position = Origin + new Vector3(0, 80, -90);
             foreach (var name in new[] { "Camera123", "Camera1234", "Camera12345", "Camera123456" }) Make(name, null, null, true, typeof(Camera), typeof(camera123));
             Make("DiceCamera", null, null, true, typeof(Camera));
             for (int p = 1; p <= 5; p++) Make("player" + p + "cam", null, null, true, typeof(Camera), typeof(Animator), typeof(camerascript));
             for (int p = 2; p <= 4; p++) Make("player" + p + "camfoll", null, null, true, typeof(Camera), typeof(camerascript));
             var orbit = Make("OrbitCamera", null, null, true, typeof(Camera), typeof(CameraOrbit22), typeof(iiiioo), typeof(InputManger2));
-            orbit.transform.position = new Vector3(0, 60, -60);
+            orbit.transform.position = Origin + new Vector3(0, 60, -60);
             orbit.GetComponent<CameraOrbit22>().target = center;
             var killers = new[] { typeof(killer), typeof(killer2), typeof(killer3), typeof(killer4) };
             for (int k = 0; k < 4; k++)
             {
                 var cam = Make("killercam" + (k + 1), null, null, true, typeof(Camera), killers[k]);
-                cam.transform.position = new Vector3(0, 50, -70);
+                cam.transform.position = Origin + new Vector3(0, 50, -70);
                 killers[k].GetField("killeroo").SetValue(cam.GetComponents<Component>().First(c => c.GetType() == killers[k]), center);
             }
             var side = Make("SideCamera", null, null, true, typeof(Camera), typeof(CamerController)).GetComponent<CamerController>();
@@ -193,7 +197,7 @@ namespace Start
                 {
                     var piece = Make(Pieces[p - 1][k], null, k == 0 ? "Player" + p : "Clone" + (3 * (p - 1) + k), true,
                         typeof(FollowThePath), typeof(Animator), typeof(vectorcheck), typeof(BoxCollider));
-                    piece.transform.position = Square(p, 5) * 1.5f + new Vector3(4 * (k % 2) - 2, 0, 4 * (k / 2) - 2);
+                    piece.transform.position = Origin + (Square(p, 5) - Origin) * 1.5f + new Vector3(4 * (k % 2) - 2, 0, 4 * (k / 2) - 2);
                     var path = piece.GetComponent<FollowThePath>();
                     path.waypoints = paths[p - 1];
                     typeof(FollowThePath).GetField("moveSpeed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(path, 20f);
@@ -208,11 +212,11 @@ namespace Start
 
             // The dragon and the effects it brings.
             var dragon = Make("RedDragon", null, null, true, typeof(Animator), typeof(foldown));
-            dragon.transform.position = new Vector3(0, 60, 0);
+            dragon.transform.position = Origin + new Vector3(0, 60, 0);
             var fold = dragon.GetComponent<foldown>();
             fold.waypoints = new[] { Make("DragonPerch").transform, Make("DragonExit").transform };
-            fold.waypoints[0].position = new Vector3(0, 60, -60);
-            fold.waypoints[1].position = new Vector3(0, 90, -150);
+            fold.waypoints[0].position = Origin + new Vector3(0, 60, -60);
+            fold.waypoints[1].position = Origin + new Vector3(0, 90, -150);
             fold.moveAllowed = true;
             Make("Potal", null, "Potal", true, typeof(ParticleSystem));
             Make("DragonFlames", null, "dragoneffect", true, typeof(ParticleSystem));
@@ -242,7 +246,7 @@ namespace Start
             Make("combatmenu", null, "combatmenu", true, typeof(Image), typeof(Animator));
             Make("jomenu", null, null, true, typeof(Image), typeof(Animator), typeof(jomenu));
 
-            // The pieces' arrows, the turn logic and the dice come last: the dice hides the arrows in its Start.
+            // The pieces' arrows come before the dice, which hides them in its Start.
             for (int p = 1; p <= 4; p++)
             {
                 Make("Arrow" + p, null, null, true, typeof(Image));
@@ -251,16 +255,18 @@ namespace Start
                     Make(piece + "dog", null, null, true, typeof(Image), Arrows[p - 1]);
             }
             Make("arr21", null, null, true, typeof(BoxCollider), typeof(arr21)).transform.position = new Vector3(0, -60, 0);
-            Make("GameControl", null, null, true, typeof(GameControl), typeof(Animator));
-            var button = Button<fixedbutton>("fixedbutton");
+            // The dice button stands under Lockker, which the scripts hide while a move is awaited.
+            var button = Button<fixedbutton>("fixedbutton", GameObject.Find("Lockker").transform);
             var dice = Make("Dice", null, null, true, typeof(SpriteRenderer), typeof(AudioSource), typeof(BoxCollider), typeof(Activeone), typeof(Activetwo), typeof(Activethree), typeof(Activefour), typeof(Dice));
-            dice.transform.position = new Vector3(0, 5, 0);
+            dice.transform.position = Origin + new Vector3(0, 5, 0);
             var d = dice.GetComponent<Dice>();
             d.fixedbutton = button;
             d.storm = GameObject.Find("storm");
             d.clouds = GameObject.Find("RainFall");
             d.mete = meteor;
             d.energy = GameObject.Find("EnergyField");
+            // The turn logic hides the move prompts that the dice looks up first.
+            Make("GameControl", null, null, true, typeof(GameControl), typeof(Animator));
         }
     }
 }

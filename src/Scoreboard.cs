@@ -9,7 +9,7 @@ using System.Text;
 
 public class Scoreboard : MonoBehaviour
 {
-    private static string key = "PLACEHOLDER_ENCRYPTION_KEY";
+    private static string key = "ENCRYPTION_KEY_PLACEHOLDER";
    
     GameObject winplayer1;
     GameObject win1;
