@@ -19,6 +19,8 @@ namespace Tests
         public Game(int seed = 1, string prefs = null, params string[] settings)
         {
             Prefs = prefs ?? Path.GetTempFileName();
+            // Each game runs as a new process would, with the scripts' static throws at zero.
+            GameControl.diceSideThrown = GameControl.diceSideThrown2 = 0;
             Start.Program.Boot(new[] { "--seed", seed.ToString(), "--prefs", Prefs }.Concat(settings).ToArray(), output);
         }
 
@@ -45,12 +47,14 @@ namespace Tests
             for (int i = 0; i < n; i++) Do($"type Player{i + 1}Name{n} {names[i]}");
             Do("press addplay" + n, "wait 1");
             if (Engine.ActiveScene == "helper") Do("press helphandplay");
-            Do("wait 10.5");
+            Do("wait 9.9");
+            for (int i = 0; i < 20 && Engine.ActiveScene != "alexcarter"; i++) Do("wait 0.02");
             Assert.Equal("alexcarter", Engine.ActiveScene);
+            Do("wait 0.02");
             return this;
         }
 
-        public static Dice Dice => Get<Dice>("Dice");
+        public static Dice TheDice => Get<Dice>("Dice");
 
         /// <summary>Rolls with the dice button and waits for the throw; returns it.</summary>
         public int Roll()
@@ -64,6 +68,8 @@ namespace Tests
         {
             var name = piece == 0 ? "Player" + player : "Player" + player + "Clone" + piece;
             var go = Find(name);
+            // The last throw that moved a piece is at least 1, or the turn logic stops it again.
+            if (GameControl.diceSideThrown2 < 1) GameControl.diceSideThrown2 = 1;
             var path = go.GetComponent<FollowThePath>();
             path.waypointIndex = square + 1;
             go.transform.position = path.waypoints[square].position;
