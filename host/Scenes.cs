@@ -158,11 +158,16 @@ namespace Start
             Make("Main Camera", null, null, true, typeof(Camera), typeof(cameraposition), typeof(UnityStandardAssets.ImageEffects.ImageEffectBase)).transform.position = Origin + new Vector3(0, 80, -90);
             foreach (var name in new[] { "Camera123", "Camera1234", "Camera12345", "Camera123456" }) Make(name, null, null, true, typeof(Camera), typeof(camera123));
             Make("DiceCamera", null, null, true, typeof(Camera));
-            for (int p = 1; p <= 5; p++) Make("player" + p + "cam", null, null, true, typeof(Camera), typeof(Animator), typeof(camerascript));
-            for (int p = 2; p <= 4; p++) Make("player" + p + "camfoll", null, null, true, typeof(Camera), typeof(camerascript));
-            var orbit = Make("OrbitCamera", null, null, true, typeof(Camera), typeof(CameraOrbit22), typeof(iiiioo), typeof(InputManger2));
-            orbit.transform.position = Origin + new Vector3(0, 60, -60);
-            orbit.GetComponent<CameraOrbit22>().target = center;
+            for (int p = 1; p <= 5; p++) Make("player" + p + "cam", null, null, true, typeof(Camera), typeof(Animator), typeof(camerascript)).transform.position = Origin + new Vector3(0, 60, -60);
+            for (int p = 2; p <= 4; p++) Make("player" + p + "camfoll", null, null, true, typeof(Camera), typeof(camerascript)).transform.position = Origin + new Vector3(0, 60, -60);
+            // One camera turns on each new touch; the touch field orbits its own camera while dragged.
+            var orbit = Make("OrbitCamera", null, null, true, typeof(Camera), typeof(CameraOrbit22), typeof(iiiioo));
+            var drag = Make("TouchField", null, null, true, typeof(Camera), typeof(CameraOrbit22), typeof(InputManger2));
+            foreach (var cam in new[] { orbit, drag })
+            {
+                cam.transform.position = Origin + new Vector3(0, 60, -60);
+                cam.GetComponent<CameraOrbit22>().target = center;
+            }
             var killers = new[] { typeof(killer), typeof(killer2), typeof(killer3), typeof(killer4) };
             for (int k = 0; k < 4; k++)
             {
@@ -171,7 +176,8 @@ namespace Start
                 killers[k].GetField("killeroo").SetValue(cam.GetComponents<Component>().First(c => c.GetType() == killers[k]), center);
             }
             var side = Make("SideCamera", null, null, true, typeof(Camera), typeof(CamerController)).GetComponent<CamerController>();
-            side.speed = 20; side.clampLeft = -30; side.clampRight = 30;
+            side.transform.position = Origin + new Vector3(0, 70, -80);
+            side.speed = 20; side.clampLeft = Origin.x - 30; side.clampRight = Origin.x + 30;
 
             // The board: four paths of squares that share one ring, then their home columns and gates.
             var paths = new Transform[4][];
