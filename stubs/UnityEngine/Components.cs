@@ -57,12 +57,7 @@ namespace UnityEngine
         public void Stop() => isPlaying = false;
     }
 
-    public class Renderer : Component
-    {
-        public bool enabled { get; set; } = true;
-    }
-
-    public class SpriteRenderer : Renderer
+    public class SpriteRenderer : Component
     {
         public Sprite sprite { get; set; }
     }

@@ -146,7 +146,7 @@ namespace UnityEngine
             StartCoroutine((IEnumerator)GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null));
     }
 
-    public sealed class Transform : Component, IEnumerable
+    public sealed class Transform : Component
     {
         readonly List<Transform> children = new List<Transform>();
         Transform parentTransform;
@@ -167,7 +167,6 @@ namespace UnityEngine
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
         public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-        public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
 
         public void Translate(Vector3 translation) => position += rotation * translation;
         public Vector3 TransformDirection(Vector3 direction) => rotation * direction;

@@ -17,7 +17,7 @@ namespace UnityEngine
 
     public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
-    public enum KeyCode { None, Space, LeftArrow, RightArrow, UpArrow, DownArrow }
+    public enum KeyCode { None, Space, LeftArrow, RightArrow }
 
     public struct Touch
     {
@@ -70,7 +70,7 @@ namespace UnityEngine
         public static bool supportsImageEffects { get; set; } = true;
     }
 
-    /// <summary>Key-value settings kept in a file, one "kind key value" line each, so they last between runs.</summary>
+    /// <summary>Key-value settings kept in a file, one "key<tab>value" line each, so they last between runs.</summary>
     public static class PlayerPrefs
     {
         static readonly Dictionary<string, string> values = new Dictionary<string, string>();
