@@ -227,6 +227,10 @@ namespace Tests
             Assert.Equal("Ann+Bob+Cy+", PlayerPrefs.GetString("playerlist"));
             Assert.Equal("Cy+1+2+!!%^7$&*#2)X", GameControl.Decrypt(PlayerPrefs.GetString("Cy")));
             Assert.Equal("Ann+1+2+!!%^7$&*#2)X", GameControl.Decrypt(PlayerPrefs.GetString("Ann")));
+            var restart = second.Do("press restartbt", "wait 0.1");
+            Assert.Contains("[ad] interstitial", restart);
+            Assert.Contains("[scene] alexcarter", restart);
+            Assert.False(Shown("Winerdude"));
             second.Do("press homelkmenu", "wait 0.1", "press scorelkmenu");
             Assert.Equal(new[] { "2", "1", "2" }, new[] { "match1", "win2", "match2" }.Select(Text));
         }
@@ -235,13 +239,15 @@ namespace Tests
         public void RestartPromptNoClosesItYesReloadsTheBoard()
         {
             var game = new Game().ToBoard("Ann", "Bob");
-            game.Do("wait 20", "press LorlafenRestart");
+            game.Do("wait 40", "press LorlafenRestart");
             Assert.True(Shown("RestartImage"));
             game.Do("press no");
             Assert.False(Shown("RestartImage"));
             game.Do("press LorlafenRestart");
             var log = game.Do("press yes", "wait 0.1");
-            Assert.Contains("[ad] interstitial", log);
+            // The interstitial loaded 50 s after boot is shown; once closed, a new one is asked for.
+            int shown = log.IndexOf("[ad] interstitial shown");
+            Assert.True(shown >= 0 && log.IndexOf("[ad] interstitial closed", shown) < log.IndexOf("[ad] interstitial load requested", shown));
             Assert.Contains("[scene] alexcarter", log);
             Assert.Equal("Ann", Text("Player1name"));
             Assert.Contains("[scene] alexcarter", game.Do("press restartbt"));

@@ -37,6 +37,11 @@ namespace Tests
             var follow = Find("player1cam").transform;
             var target = Find("Player1").transform.position + Get<camerascript>("player1cam").offset;
             Assert.True((follow.position - target).magnitude < 0.5f);
+            var look = Find("DragonCamera").transform;
+            Assert.Equal(Find("BoardCenter").transform.position * 0.125f + new Vector3(0, 60, 0) * 0.125f, look.position);
+            var toDragon = (Find("RedDragon").transform.position - look.position).normalized;
+            var facing = look.rotation * Vector3.forward;
+            Assert.Equal(1, facing.x * toDragon.x + facing.y * toDragon.y + facing.z * toDragon.z, 3);
             Assert.Equal(Find("Main Camera").transform.position, Get<cameraposition>("Main Camera").mycampos);
             Assert.Equal(Find("helloworld22").transform.position, Get<vectorcheck>("helloworld22").bob);
             Assert.DoesNotContain("[exception]", game.Log);
