@@ -124,7 +124,7 @@ namespace UnityEngine
     public class Coroutine
     {
         internal readonly IEnumerator routine;
-        internal float resumeAt;
+        internal double resumeAt;
         internal int frame;
         internal Coroutine(IEnumerator routine) => this.routine = routine;
     }
