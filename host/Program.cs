@@ -152,6 +152,7 @@ namespace Start
                 if (text != null) shows += " \"" + text.text + "\"";
                 if (field != null) shows += " [" + field.text + "]";
                 if (image != null && !image.enabled) shows += " (image off)";
+                if (go.GetComponent<SpriteRenderer>()?.sprite is Sprite sprite) shows += " (" + sprite.name + ")";
                 if (go.name.StartsWith("BoardWaypoints")) shows += " (" + go.transform.childCount + " squares)";
                 output.WriteLine("  " + (parent != null ? parent.name + "/" : "") + go.name + shows);
             }
@@ -180,6 +181,7 @@ namespace Start
         {
             null => "null",
             UnityEngine.Object o when !o => "null",
+            Sprite s => s.name,
             Component c => c.gameObject.name,
             GameObject g => g.name,
             Array a => "[" + a.Length + "]",

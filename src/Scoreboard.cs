@@ -55,11 +55,11 @@ public class Scoreboard : MonoBehaviour
             for (int i = 0; i <1; i++)
             {
                 
-                string[] namewithmatch = ScoreRound[0].name.Split('+');
+                string[] namewithmatch = ScoreRound.Count > 0 ? ScoreRound[0].name.Split('+') : new string[] { "", "" };
 
-                string[] namewithmatch2 = ScoreRound[1].name.Split('+');
+                string[] namewithmatch2 = ScoreRound.Count > 1 ? ScoreRound[1].name.Split('+') : new string[] { "", "" };
 
-                string[] namewithmatch3 = ScoreRound[2].name.Split('+');
+                string[] namewithmatch3 = ScoreRound.Count > 2 ? ScoreRound[2].name.Split('+') : new string[] { "", "" };
 
                 string wname1 = namewithmatch[0];
                 string wname2 = namewithmatch2[0];
@@ -69,7 +69,7 @@ public class Scoreboard : MonoBehaviour
                 winplayer1.GetComponentInChildren<Text>().text = wname1;
 
                 win1 = GameObject.FindWithTag("win1");
-                win1.GetComponentInChildren<Text>().text = ScoreRound[0].power.ToString();
+                win1.GetComponentInChildren<Text>().text = ScoreRound.Count > 0 ? ScoreRound[0].power.ToString() : "";
 
                 match1 = GameObject.FindWithTag("match1");
                 match1.GetComponentInChildren<Text>().text = namewithmatch[1];
@@ -78,7 +78,7 @@ public class Scoreboard : MonoBehaviour
                 winplayer2.GetComponentInChildren<Text>().text = wname2;
 
                 win2 = GameObject.FindWithTag("win2");
-                win2.GetComponentInChildren<Text>().text = ScoreRound[1].power.ToString();
+                win2.GetComponentInChildren<Text>().text = ScoreRound.Count > 1 ? ScoreRound[1].power.ToString() : "";
 
                 match2 = GameObject.FindWithTag("match2");
                 match2.GetComponentInChildren<Text>().text = namewithmatch2[1];
@@ -87,7 +87,7 @@ public class Scoreboard : MonoBehaviour
                 winplayer3.GetComponentInChildren<Text>().text = wname3;
 
                 win3 = GameObject.FindWithTag("win3");
-                win3.GetComponentInChildren<Text>().text = ScoreRound[2].power.ToString();
+                win3.GetComponentInChildren<Text>().text = ScoreRound.Count > 2 ? ScoreRound[2].power.ToString() : "";
 
                 match3 = GameObject.FindWithTag("match3");
                 match3.GetComponentInChildren<Text>().text = namewithmatch3[1];

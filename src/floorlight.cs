@@ -32,8 +32,7 @@ public class floorlight : MonoBehaviour
     }
     IEnumerator bonus22()
     {
-        // Both ad fields stay null until this wait ends, so ShowInterstitialAd or any banner
-        // method called in the first 20 seconds has no object to use.
+        // Both ad fields stay null until this wait ends; ShowInterstitialAd does nothing before then.
         yield return new WaitForSeconds(20);
         MyinterstitialAd = new InterstitialAd(InterstitialAdID);
         mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
@@ -100,6 +99,7 @@ public class floorlight : MonoBehaviour
     public void ShowInterstitialAd()
     {
         Instance = this;
+        if (MyinterstitialAd == null) return;
         // When nothing is loaded yet, this call only starts a request, and the ad can appear only
         // on a later call.
         if (MyinterstitialAd.IsLoaded())

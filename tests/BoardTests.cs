@@ -239,6 +239,8 @@ namespace Tests
         public void RestartPromptNoClosesItYesReloadsTheBoard()
         {
             var game = new Game().ToBoard("Ann", "Bob");
+            // Before the ads exist (20 s after boot), yes reloads the board all the same.
+            Assert.Contains("[scene] alexcarter", game.Do("press LorlafenRestart", "press yes"));
             game.Do("wait 40", "press LorlafenRestart");
             Assert.True(Shown("RestartImage"));
             game.Do("press no");

@@ -125,6 +125,16 @@ namespace Tests
         }
 
         [Fact]
+        public void PressesRightAfterTheStartAndASceneChangeReachStartedScripts()
+        {
+            var game = new Game();
+            game.Do("type InputField 2", "press getno", "type Player1Name2 A", "type Player2Name2 B", "press addplay2", "press helphandplay");
+            Assert.Equal("helper", Engine.ActiveScene);
+            Assert.True(Shown("loading"));
+            Assert.DoesNotContain("[exception]", game.Log);
+        }
+
+        [Fact]
         public void PopupsOpenAndClose()
         {
             var game = new Game();
@@ -146,20 +156,25 @@ namespace Tests
         [Fact]
         public void ScoreboardShowsTheTopThreeSavedPlayersByWins()
         {
+            var rows = new[] { "winplayer1", "win1", "match1", "winplayer2", "win2", "match2", "winplayer3", "win3", "match3" };
             var prefs = Path.GetTempFileName();
             PlayerPrefs.Path = prefs;
-            PlayerPrefs.SetString("playerlist", "Ann+Bob+Cy+Dee+");
+            PlayerPrefs.SetString("playerlist", "Ann+Bob+");
             PlayerPrefs.SetString("Ann", Record("Ann", 1, 4));
             PlayerPrefs.SetString("Bob", Record("Bob", 3, 5));
-            PlayerPrefs.SetString("Cy", Record("Cy", 0, 2));
-            PlayerPrefs.SetString("Dee", Record("Dee", 2, 3));
             var game = new Game(1, prefs);
             game.Do("wait 1");
             Assert.False(Shown("Scoreboard"));
             game.Do("press scorelkmenu");
             Assert.True(Shown("Scoreboard"));
-            Assert.Equal(new[] { "Bob", "3", "5", "Dee", "2", "3", "Ann", "1", "4" },
-                new[] { "winplayer1", "win1", "match1", "winplayer2", "win2", "match2", "winplayer3", "win3", "match3" }.Select(Text));
+            // Two saved players fill two rows and leave the third blank.
+            Assert.Equal(new[] { "Bob", "3", "5", "Ann", "1", "4", "", "", "" }, rows.Select(Text));
+            game.Do("press closebox");
+            PlayerPrefs.SetString("playerlist", "Ann+Bob+Cy+Dee+");
+            PlayerPrefs.SetString("Cy", Record("Cy", 0, 2));
+            PlayerPrefs.SetString("Dee", Record("Dee", 2, 3));
+            game.Do("press scorelkmenu");
+            Assert.Equal(new[] { "Bob", "3", "5", "Dee", "2", "3", "Ann", "1", "4" }, rows.Select(Text));
             game.Do("press closebox");
             Assert.False(Shown("Scoreboard"));
             Assert.DoesNotContain("[exception]", game.Log);
