@@ -1,7 +1,8 @@
 /*
  * The start: a console host that does the engine's part. It builds each scene, runs frames on the
  * simulated clock and takes a player's presses, typing and touches as commands, one a line:
- *   press NAME | type NAME TEXT | wait SECONDS | tap X Y | drag X1 Y1 X2 Y2 | key NAME SECONDS
+ *   press NAME | hold NAME SECONDS | type NAME TEXT | wait SECONDS | tap X Y | drag X1 Y1 X2 Y2
+ *   key NAME SECONDS
  *   show | show NAME | quit
  * Settings: --seed N (random seed), --prefs FILE (PlayerPrefs file), --memory MB (device memory),
  * --offline (every ad load fails).
@@ -83,9 +84,13 @@ namespace Start
                     Engine.Run(Number(words[1]));
                     break;
                 case "press":
-                    var target = Named(line.Substring(6).Trim());
-                    if (!Engine.PointerDown(target, new Vector2(0, 0))) { output.WriteLine("[host] nothing to press: " + line.Substring(6).Trim()); break; }
-                    Engine.Frame();
+                case "hold":
+                    // hold NAME SECONDS keeps the pointer down for that long before it is lifted.
+                    bool hold = words[0] == "hold";
+                    string name = hold ? line.Substring(5, line.LastIndexOf(' ') - 5).Trim() : line.Substring(6).Trim();
+                    var target = Named(name);
+                    if (!Engine.PointerDown(target, new Vector2(0, 0))) { output.WriteLine("[host] nothing to press: " + name); break; }
+                    if (hold) Engine.Run(Number(words[words.Length - 1])); else Engine.Frame();
                     Engine.PointerUp(target, new Vector2(0, 0));
                     break;
                 case "type":

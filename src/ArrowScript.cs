@@ -67,6 +67,7 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             {
                 dice.GetComponentInChildren<Activeone>().p1 = 1;
                 dice.GetComponentInChildren<Activeone>().p1index = 1;
+                totinactive = 1;
                 dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                 {
@@ -142,6 +143,7 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             {
                 dice.GetComponentInChildren<Activeone>().p2 = 1;
                 dice.GetComponentInChildren<Activeone>().p2index = 1;
+                totinactive = 1;
                 dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                 {
@@ -213,6 +215,7 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             {
                 dice.GetComponentInChildren<Activeone>().p3 = 1;
                 dice.GetComponentInChildren<Activeone>().p3index = 1;
+                totinactive = 1;
                 dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                 {
@@ -284,6 +287,7 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             {
                 dice.GetComponentInChildren<Activeone>().p4 = 1;
                 dice.GetComponentInChildren<Activeone>().p4index = 1;
+                totinactive = 1;
                 dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                 {

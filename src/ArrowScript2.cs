@@ -69,6 +69,7 @@ else
 {
 dice.GetComponentInChildren<Activetwo>().p1 = 1;
 dice.GetComponentInChildren<Activetwo>().p1index = 1;
+total2 = 1;
 
 dice.GetComponentInChildren<Dice>().dog=0;
                 GameControl.diceSideThrown2 = 1;
@@ -187,6 +188,7 @@ else
 {
 dice.GetComponentInChildren<Activetwo>().p2 = 1;
 dice.GetComponentInChildren<Activetwo>().p2index = 1;
+total2 = 1;
 
 dice.GetComponentInChildren<Dice>().dog=0;
                    GameControl.diceSideThrown2 = 1;
@@ -291,6 +293,7 @@ else
 {
 dice.GetComponentInChildren<Activetwo>().p3 = 1;
 dice.GetComponentInChildren<Activetwo>().p3index = 1;
+total2 = 1;
 
 dice.GetComponentInChildren<Dice>().dog=0;
                      GameControl.diceSideThrown2 = 1;
@@ -400,6 +403,7 @@ else
 {
 dice.GetComponentInChildren<Activetwo>().p4 = 1;
 dice.GetComponentInChildren<Activetwo>().p4index = 1;
+total2 = 1;
 
 dice.GetComponentInChildren<Dice>().dog=0;
                GameControl.diceSideThrown2 = 1;

@@ -68,6 +68,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                 dice.GetComponentInChildren<Activethree>().p1 = 1;
                 dice.GetComponentInChildren<Activethree>().p1index = 1;
+                c = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -160,6 +161,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                dice.GetComponentInChildren<Activethree>().p2 = 1;
                 dice.GetComponentInChildren<Activethree>().p2index = 1;
+                c = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -248,6 +250,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                dice.GetComponentInChildren<Activethree>().p3 = 1;
                 dice.GetComponentInChildren<Activethree>().p3index = 1;
+                c = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -337,6 +340,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                 dice.GetComponentInChildren<Activethree>().p4 = 1;
                 dice.GetComponentInChildren<Activethree>().p4index = 1;
+                c = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;

@@ -80,6 +80,7 @@ Arrow4 = GameObject.Find ("Arrow4");
 				
 				dice.GetComponentInChildren<Activefour> ().p1 = 1;
 				dice.GetComponentInChildren<Activefour>().p1index=1;
+				located = 1;
 				
 				dice.GetComponentInChildren<Dice>().dog=(0);
 				GameControl.diceSideThrown2=1;
@@ -162,6 +163,7 @@ Arrow4 = GameObject.Find ("Arrow4");
 				
 				dice.GetComponentInChildren<Activefour> ().p2 = 1;
 				dice.GetComponentInChildren<Activefour>().p2index=1;
+				located = 1;
 				
 				dice.GetComponentInChildren<Dice>().dog=(0);
 				GameControl.diceSideThrown2=1;
@@ -241,6 +243,7 @@ Arrow4 = GameObject.Find ("Arrow4");
 				
 				dice.GetComponentInChildren<Activefour> ().p3 = 1;
 				dice.GetComponentInChildren<Activefour>().p3index=1;
+				located = 1;
 				
 				dice.GetComponentInChildren<Dice>().dog=(0);
 				GameControl.diceSideThrown2=1;
@@ -322,6 +325,7 @@ Arrow4 = GameObject.Find ("Arrow4");
 				
 				dice.GetComponentInChildren<Activefour> ().p4 = 1;
 				dice.GetComponentInChildren<Activefour>().p4index=1;
+				located = 1;
 				
 				dice.GetComponentInChildren<Dice>().dog=(0);
 				GameControl.diceSideThrown2=1;

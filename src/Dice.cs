@@ -1303,6 +1303,7 @@ public class Dice : MonoBehaviour {
     private void Update() {
         if (fixedbutton.Pressed == true) {
             if (GameControl.gameOver == false && coroutineAllowed) {
+                fixedbutton.Pressed = false;
                 StartCoroutine("RollTheDice");
             }
         }

@@ -35,7 +35,7 @@ public partial class GameControl : MonoBehaviour {
             player4MoveText.gameObject.SetActive (false);
         }
         else  {
-            if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4)
+            if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 || Dice.GetComponentInChildren<Dice>().howmanyplayer == 4)
             {
                 player1MoveText.gameObject.SetActive (false);
                 player2MoveText.gameObject.SetActive (false);

@@ -1413,7 +1413,6 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
 
                 privovia();
                 floorlight.Instance.ShowInterstitialAd();
-                floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
                 StartCoroutine(playerinnclose());
@@ -1589,15 +1588,15 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 StartCoroutine(gobalrate());
             }
             else if (Dice.GetComponent<Activetwo>().vivo1 == 0) {
-                // First arrival of player 2's own piece: vivo1 is set, player3cam is enabled and
-                // p1 is cleared. The ad, the Playerinn trigger and playerinnclose come before the
-                // prompt is chosen.
+                // First arrival of player 2's own piece: vivo1 is set, the next player's camera is
+                // enabled and p1 is cleared. The ad, the Playerinn trigger and playerinnclose come
+                // before the prompt is chosen.
                 Dice.GetComponent<Activetwo>().vivo1 = 1;
-                // player3cam is enabled here whatever howmanyplayer holds; only the prompt and the
-                // privovia2 call below depend on the player count.
-                player3cam.SetActive(true);
-                player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                // With 2 players the next camera is player5cam, player 1's view; else player3cam.
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 2 ? player5cam : player3cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activetwo>().p1 = 0;
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1663,12 +1662,13 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 StartCoroutine(gobalrate());
             }
             else if (Dice.GetComponent<Activetwo>().vivo2 == 0) {
-                // vivo2 and p2 belong to Player2Clone1; player3cam is enabled as for player 2's
+                // vivo2 and p2 belong to Player2Clone1; the next camera is enabled as for player 2's
                 // own piece.
                 Dice.GetComponent<Activetwo>().vivo2 = 1;
-                player3cam.SetActive(true);
-                player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 2 ? player5cam : player3cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activetwo>().p2 = 0;
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1733,9 +1733,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             else if (Dice.GetComponent<Activetwo>().vivo3 == 0) {
                 // vivo3 and p3 belong to Player2Clone2.
                 Dice.GetComponent<Activetwo>().vivo3 = 1;
-                player3cam.SetActive(true);
-                player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 2 ? player5cam : player3cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activetwo>().p3 = 0;
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1799,9 +1800,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             else if (Dice.GetComponent<Activetwo>().vivo4 == 0) {
                 // vivo4 and p4 belong to Player2Clone3.
                 Dice.GetComponent<Activetwo>().vivo4 = 1;
-                player3cam.SetActive(true);
-                player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 2 ? player5cam : player3cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activetwo>().p4 = 0;
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1868,20 +1870,21 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 StartCoroutine(gobalrate());
             }
             else if (Dice.GetComponent<Activethree>().vivo1 == 0) {
-                // First arrival of player 3's own piece: vivo1 is set, player4cam is enabled and
-                // p1 is cleared. Player 4's prompt is shown, then privovia3 runs, followed by the
-                // ad and the Playerinn trigger.
+                // First arrival of player 3's own piece: vivo1 is set, the next player's camera is
+                // enabled and p1 is cleared. Player 4's prompt is shown with 4 players, then
+                // privovia3 runs, followed by the ad and the Playerinn trigger.
                 Dice.GetComponent<Activethree>().vivo1 = 1;
-                // The hand-over goes to player4cam and player 4's prompt; howmanyplayer is not
-                // read in this branch.
-                player4cam.SetActive(true);
-                player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                // The hand-over goes to player4cam and player 4's prompt with 4 players; with 3,
+                // to player5cam, and privovia3 shows player 1's prompt.
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 ? player5cam : player4cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activethree>().p1 = 0;
                 player3MoveText.gameObject.SetActive(false);
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
-                player4MoveText.gameObject.SetActive(true);
+                player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
                 privovia3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1930,17 +1933,18 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 StartCoroutine(gobalrate());
             }
             else if (Dice.GetComponent<Activethree>().vivo2 == 0) {
-                // vivo2 and p2 belong to Player3Clone1; the hand-over goes to player4cam as for
-                // player 3's own piece.
+                // vivo2 and p2 belong to Player3Clone1; the hand-over goes as for player 3's own
+                // piece.
                 Dice.GetComponent<Activethree>().vivo2 = 1;
-                player4cam.SetActive(true);
-                player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 ? player5cam : player4cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activethree>().p2 = 0;
                 player3MoveText.gameObject.SetActive(false);
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
-                player4MoveText.gameObject.SetActive(true);
+                player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
                 privovia3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -1991,14 +1995,15 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             else if (Dice.GetComponent<Activethree>().vivo3 == 0) {
                 // vivo3 and p3 belong to Player3Clone2.
                 Dice.GetComponent<Activethree>().vivo3 = 1;
-                player4cam.SetActive(true);
-                player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 ? player5cam : player4cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activethree>().p3 = 0;
                 player3MoveText.gameObject.SetActive(false);
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
-                player4MoveText.gameObject.SetActive(true);
+                player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
                 privovia3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
@@ -2049,14 +2054,15 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             else if (Dice.GetComponent<Activethree>().vivo4 == 0) {
                 // vivo4 and p4 belong to Player3Clone3.
                 Dice.GetComponent<Activethree>().vivo4 = 1;
-                player4cam.SetActive(true);
-                player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
-                player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
+                UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 ? player5cam : player4cam;
+                nextcam.SetActive(true);
+                nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
+                nextcam.GetComponent<UnityEngine.Animator>().enabled = true;
                 Dice.GetComponentInChildren<Activethree>().p4 = 0;
                 player3MoveText.gameObject.SetActive(false);
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
-                player4MoveText.gameObject.SetActive(true);
+                player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
                 privovia3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();

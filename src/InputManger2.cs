@@ -33,12 +33,14 @@ public class InputManger2 : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
         {
             // Mouse pointers have negative ids, such as -1 for the left button, so a mouse drag
             // takes the else branch and calls MoveVertical instead.
-            if (PointerId >= 0 && PointerId < Input.touches.Length)
+            // The touch is found by its finger id, which need not be its place in Input.touches.
+            int touch = System.Array.FindIndex(Input.touches, t => t.fingerId == PointerId);
+            if (PointerId >= 0 && touch >= 0)
             {
                 // Example: PointerOld at (100, 200) and the touch now at (130, 200) give TouchDist
                 // (30, 0); PointerOld then moves to (130, 200) for the next frame.
-                TouchDist = Input.touches[PointerId].position - PointerOld;
-                PointerOld = Input.touches[PointerId].position;
+                TouchDist = Input.touches[touch].position - PointerOld;
+                PointerOld = Input.touches[touch].position;
                 cam.MoveHorizontal(true);
             }
             else

@@ -17,6 +17,7 @@ public class floorlight : MonoBehaviour
 {
     private InterstitialAd MyinterstitialAd;
     private BannerView mybannerview;
+    private bool bannerretry;
     private string InterstitialAdID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
     private string bannerID = "YOUR_BANNER_AD_UNIT_ID";
 
@@ -61,7 +62,8 @@ public class floorlight : MonoBehaviour
     IEnumerator bonus99banner()
     {
         yield return new WaitForSeconds(10);
-        LoadInterstitialAdbn();
+        bannerretry = false;
+        mybannerview.LoadAd(new AdRequest.Builder().Build());
     }
     IEnumerator waitbanner()
     {
@@ -74,6 +76,9 @@ public class floorlight : MonoBehaviour
         // Runs 65 seconds after a banner request, and hidebanner then waits 85 more before the
         // next request, so one cycle takes 65 + 85 = 150 seconds.
         mybannerview.Destroy();
+        mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
+        mybannerview.OnAdLoaded += HandleOnAdClosedban;
+        mybannerview.OnAdFailedToLoad += HandleOnAdFailedToLoadban;
         hidebanner();
     }
 
@@ -120,6 +125,10 @@ public class floorlight : MonoBehaviour
     public void HandleOnAdClosed(object sender, System.EventArgs args)
     {
         MyinterstitialAd.Destroy();
+        MyinterstitialAd = new InterstitialAd(InterstitialAdID);
+        MyinterstitialAd.OnAdClosed += HandleOnAdClosed;
+        MyinterstitialAd.OnAdLoaded += HandleOnAdLoad;
+        MyinterstitialAd.OnAdFailedToLoad += HandleOnAdFailedToLoad;
         LoadInterstitialAd();
     }
     public void HandleOnAdLoad(object sender, System.EventArgs args)
@@ -143,8 +152,10 @@ public class floorlight : MonoBehaviour
     }
     public void HandleOnAdFailedToLoadban(object sender, AdFailedToLoadEventArgs args)
     {
-        // The banner is requested again after 10 seconds, and that path also starts the 65-second
-        // destroy timer.
+        // The banner is requested again after 10 seconds, once however many loads fail meanwhile;
+        // the running 65-second destroy timer is left as it is.
+        if (bannerretry) return;
+        bannerretry = true;
         StartCoroutine(bonus99banner());
 
     }

@@ -38,7 +38,7 @@ public class ramcheck : MonoBehaviour {
     {
         if (rohitkumar == true)
         {
-            GUI.Box(new Rect(0, 0, 400, 100), "content",style);
+            GUI.Box(new Rect(0, 0, 400, 100), content,style);
             
         }
 

@@ -63,6 +63,17 @@ namespace Tests
             Assert.DoesNotContain("[exception]", game.Log);
         }
 
+        [Fact]
+        public void HoldingTheDiceButtonRollsOnce()
+        {
+            // Seed 3 throws below 6 first, which passes the turn to player 2; no second roll follows.
+            var game = new Game(3).ToBoard("Ann", "Bob");
+            game.Do("hold fixedbutton 2", "wait 1");
+            Assert.InRange(GameControl.diceSideThrown, 1, 5);
+            Assert.Equal(2, TheDice.whosTurn);
+            Assert.Equal(2, Prompt());
+        }
+
         /// <summary>Rolls until player 1 throws a 6 (turns passing meanwhile); returns false if none came.</summary>
         static bool RollSixForPlayerOne(Game game)
         {
@@ -235,6 +246,25 @@ namespace Tests
             Assert.Equal(new[] { "2", "1", "2" }, new[] { "match1", "win2", "match2" }.Select(Text));
         }
 
+        [Theory]
+        [InlineData(2, 2, 1)]
+        [InlineData(3, 3, 1)]
+        [InlineData(4, 3, 4)]
+        public void FirstPieceHomeHandsTheTurnToTheNextSeatInTheGame(int players, int mover, int next)
+        {
+            var game = new Game(5).ToBoard(Enumerable.Range(1, players).Select(i => "P" + i).ToArray());
+            Place(mover, 0, 39);
+            TheDice.whosTurn = mover;
+            int thrown = game.Roll();
+            Place(mover, 0, 45 - thrown);
+            Assert.Contains("[animator] Playerinn inn", game.Do($"press Player{mover}dog", "wait 5"));
+            Assert.Equal(thrown == 6 ? mover : next, Prompt());
+            Assert.Equal(thrown == 6 ? mover : next, TheDice.whosTurn);
+            // Only the cameras of seats in the game: player 1's view is player5cam.
+            for (int seat = players + 1; seat <= 4; seat++) Assert.False(Get<Camera>($"player{seat}cam").enabled);
+            Assert.DoesNotContain("[exception]", game.Log);
+        }
+
         [Fact]
         public void RestartPromptNoClosesItYesReloadsTheBoard()
         {
@@ -250,8 +280,10 @@ namespace Tests
             // The interstitial loaded 50 s after boot is shown; once closed, a new one is asked for.
             int shown = log.IndexOf("[ad] interstitial shown");
             Assert.True(shown >= 0 && log.IndexOf("[ad] interstitial closed", shown) < log.IndexOf("[ad] interstitial load requested", shown));
+            Assert.Contains("[ad] interstitial loaded", log.Substring(shown));
             Assert.Contains("[scene] alexcarter", log);
             Assert.Equal("Ann", Text("Player1name"));
+            Assert.Contains("[ad] interstitial shown", game.Do("press LorlafenRestart", "press yes", "wait 0.1"));
             Assert.Contains("[scene] alexcarter", game.Do("press restartbt"));
             Assert.DoesNotContain("[exception]", game.Log);
         }
@@ -299,7 +331,18 @@ namespace Tests
             Assert.DoesNotContain("destroyed", game.Do("wait 64"));
             Assert.Contains("banner at BottomLeft destroyed", game.Do("wait 1"));
             Assert.DoesNotContain("load requested", game.Do("wait 84"));
-            Assert.Contains("banner at BottomLeft load requested", game.Do("wait 1"));
+            Assert.Contains("banner at BottomLeft loaded", game.Do("wait 1"));
+        }
+
+        [Fact]
+        public void FailingBannerIsAskedAgainEveryTenSecondsInOneCycle()
+        {
+            var game = new Game(1, null, "--offline").ToBoard("Ann", "Bob");
+            game.Do("wait 250.5");
+            // Over 500 s: a retry every 10 s, the cycle's reload every 150 s and its destroy 65 s in.
+            var log = game.Do("wait 500");
+            Assert.InRange(log.Split("banner at BottomLeft load requested").Length - 1, 50, 54);
+            Assert.Equal(3, log.Split("banner at BottomLeft destroyed").Length - 1);
         }
     }
 }

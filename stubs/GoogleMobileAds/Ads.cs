@@ -1,8 +1,8 @@
 /*
  * Stand-in for the mobile ad SDK (not the SDK's code): no network, no ads. Each call is printed;
  * a load succeeds and raises OnAdLoaded, unless AdRequest.Offline makes it fail as a device with
- * no network would; Show prints that the ad was shown and raises OnAdClosed as a player closing
- * it would.
+ * no network would; a destroyed ad loads nothing again; Show prints that the ad was shown and
+ * raises OnAdClosed as a player closing it would.
  */
 using System;
 using UnityEngine;
@@ -31,6 +31,7 @@ namespace GoogleMobileAds.Api
     {
         readonly string kind;
         protected bool loaded;
+        bool destroyed;
         public event EventHandler<EventArgs> OnAdLoaded;
         public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
 
@@ -45,6 +46,11 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request)
         {
             Print("load requested");
+            if (destroyed)
+            {
+                Print("is destroyed: nothing loads");
+                return;
+            }
             if (AdRequest.Offline)
             {
                 Print("failed to load");
@@ -59,6 +65,7 @@ namespace GoogleMobileAds.Api
         public void Destroy()
         {
             loaded = false;
+            destroyed = true;
             Print("destroyed");
         }
     }

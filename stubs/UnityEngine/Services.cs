@@ -137,7 +137,8 @@ namespace UnityEngine
 
     public class GUIContent
     {
-        public GUIContent(string text, Texture image) { }
+        public string text;
+        public GUIContent(string text, Texture image) { this.text = text; }
     }
 
     public static class GUI
@@ -145,5 +146,6 @@ namespace UnityEngine
         /// <summary>The boxes drawn in the last OnGUI pass, for the host to show.</summary>
         public static List<string> Drawn { get; } = new List<string>();
         public static void Box(Rect position, string text, GUIStyle style) => Drawn.Add(text);
+        public static void Box(Rect position, GUIContent content, GUIStyle style) => Drawn.Add(content.text);
     }
 }
