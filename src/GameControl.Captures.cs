@@ -8,15 +8,13 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackgost3()
     {
         yield return new WaitForSeconds(2.5f);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        string cutout = footoye;
-        Vector3 iii = gobye.gameObject.GetComponent<vectorcheck>().bob;
-        gobye.transform.position = new Vector3(iii.x,iii.y,iii.z);
-        Animator animator22 = gobye.GetComponent<Animator>();
-        animator22.SetBool("born", true);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        captured.transform.position = captured.GetComponent<vectorcheck>().bob;
+        Animator anim = captured.GetComponent<Animator>();
+        anim.SetBool("born", true);
         RedDragon.GetComponentInChildren<foldown>().goaway = true;
-        if (cutout == "Player2")
+        if (capturedName == "Player2")
         {
             Dice.GetComponentInChildren<Activetwo>().p1 = 0;
             Dice.GetComponentInChildren<Activetwo>().p1index = 0;
@@ -26,7 +24,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone1")
+        if (capturedName == "Player2Clone1")
         {
             Dice.GetComponentInChildren<Activetwo>().p2 = 0;
             Dice.GetComponentInChildren<Activetwo>().p2index = 0;
@@ -36,7 +34,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone2")
+        if (capturedName == "Player2Clone2")
         {
             Dice.GetComponentInChildren<Activetwo>().p3 = 0;
             Dice.GetComponentInChildren<Activetwo>().p3index = 0;
@@ -46,7 +44,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone3")
+        if (capturedName == "Player2Clone3")
         {
             Dice.GetComponentInChildren<Activetwo>().p4 = 0;
             Dice.GetComponentInChildren<Activetwo>().p4index = 0;
@@ -56,7 +54,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player1")
+        if (capturedName == "Player1")
         {
             Dice.GetComponentInChildren<Activeone>().p1 = 0;
             Dice.GetComponentInChildren<Activeone>().p1index = 0;
@@ -66,7 +64,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone1")
+        if (capturedName == "Player1Clone1")
         {
             Dice.GetComponentInChildren<Activeone>().p2 = 0;
             Dice.GetComponentInChildren<Activeone>().p2index = 0;
@@ -76,7 +74,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone2")
+        if (capturedName == "Player1Clone2")
         {
             Dice.GetComponentInChildren<Activeone>().p3 = 0;
             Dice.GetComponentInChildren<Activeone>().p3index = 0;
@@ -86,7 +84,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone3")
+        if (capturedName == "Player1Clone3")
         {
             Dice.GetComponentInChildren<Activeone>().p4 = 0;
             Dice.GetComponentInChildren<Activeone>().p4index = 0;
@@ -96,7 +94,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player4")
+        if (capturedName == "Player4")
         {
             Dice.GetComponentInChildren<Activefour>().p1 = 0;
             Dice.GetComponentInChildren<Activefour>().p1index = 0;
@@ -106,7 +104,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone1")
+        if (capturedName == "Player4Clone1")
         {
             Dice.GetComponentInChildren<Activefour>().p2 = 0;
             Dice.GetComponentInChildren<Activefour>().p2index = 0;
@@ -116,7 +114,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone2")
+        if (capturedName == "Player4Clone2")
         {
             Dice.GetComponentInChildren<Activefour>().p3 = 0;
             Dice.GetComponentInChildren<Activefour>().p3index = 0;
@@ -126,7 +124,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone3")
+        if (capturedName == "Player4Clone3")
         {
             Dice.GetComponentInChildren<Activefour>().p4 = 0;
             Dice.GetComponentInChildren<Activefour>().p4index = 0;
@@ -141,15 +139,13 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackgost4()
     {
         yield return new WaitForSeconds(2.5f);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        string cutout = footoye;
-        Vector3 iii = gobye.gameObject.GetComponent<vectorcheck>().bob;
-        gobye.transform.position = new Vector3(iii.x,iii.y,iii.z);
-        Animator animator22 = gobye.GetComponent<Animator>();
-        animator22.SetBool("born", true);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        captured.transform.position = captured.GetComponent<vectorcheck>().bob;
+        Animator anim = captured.GetComponent<Animator>();
+        anim.SetBool("born", true);
         RedDragon.GetComponentInChildren<foldown>().goaway = true;
-        if (cutout == "Player2")
+        if (capturedName == "Player2")
         {
             Dice.GetComponentInChildren<Activetwo>().p1 = 0;
             Dice.GetComponentInChildren<Activetwo>().p1index = 0;
@@ -159,7 +155,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone1")
+        if (capturedName == "Player2Clone1")
         {
             Dice.GetComponentInChildren<Activetwo>().p2 = 0;
             Dice.GetComponentInChildren<Activetwo>().p2index = 0;
@@ -169,7 +165,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone2")
+        if (capturedName == "Player2Clone2")
         {
             Dice.GetComponentInChildren<Activetwo>().p3 = 0;
             Dice.GetComponentInChildren<Activetwo>().p3index = 0;
@@ -179,7 +175,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone3")
+        if (capturedName == "Player2Clone3")
         {
             Dice.GetComponentInChildren<Activetwo>().p4 = 0;
             Dice.GetComponentInChildren<Activetwo>().p4index = 0;
@@ -189,7 +185,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player1")
+        if (capturedName == "Player1")
         {
             Dice.GetComponentInChildren<Activeone>().p1 = 0;
             Dice.GetComponentInChildren<Activeone>().p1index = 0;
@@ -199,7 +195,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone1")
+        if (capturedName == "Player1Clone1")
         {
             Dice.GetComponentInChildren<Activeone>().p2 = 0;
             Dice.GetComponentInChildren<Activeone>().p2index = 0;
@@ -209,7 +205,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone2")
+        if (capturedName == "Player1Clone2")
         {
             Dice.GetComponentInChildren<Activeone>().p3 = 0;
             Dice.GetComponentInChildren<Activeone>().p3index = 0;
@@ -219,7 +215,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone3")
+        if (capturedName == "Player1Clone3")
         {
             Dice.GetComponentInChildren<Activeone>().p4 = 0;
             Dice.GetComponentInChildren<Activeone>().p4index = 0;
@@ -229,7 +225,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player3")
+        if (capturedName == "Player3")
         {
             Dice.GetComponentInChildren<Activethree>().p1 = 0;
             Dice.GetComponentInChildren<Activethree>().p1index = 0;
@@ -239,7 +235,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone1")
+        if (capturedName == "Player3Clone1")
         {
             Dice.GetComponentInChildren<Activethree>().p2 = 0;
             Dice.GetComponentInChildren<Activethree>().p2index = 0;
@@ -249,7 +245,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone2")
+        if (capturedName == "Player3Clone2")
         {
             Dice.GetComponentInChildren<Activethree>().p3 = 0;
             Dice.GetComponentInChildren<Activethree>().p3index = 0;
@@ -259,7 +255,7 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone3")
+        if (capturedName == "Player3Clone3")
         {
             Dice.GetComponentInChildren<Activethree>().p4 = 0;
             Dice.GetComponentInChildren<Activethree>().p4index = 0;
@@ -274,15 +270,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackhole()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = player1.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = player1.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -293,15 +289,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackhole1()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player1Clone1.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player1Clone1.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -312,15 +308,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackhole2()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player1Clone2.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player1Clone2.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -331,15 +327,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator blackhole3()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player1Clone3.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player1Clone3.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -350,15 +346,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player2black1()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = player2.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = player2.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints2.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -369,15 +365,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player2black2()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player2Clone1.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player2Clone1.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints2.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -388,15 +384,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player2black3()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player2Clone2.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player2Clone2.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints2.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -407,15 +403,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player2black4()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player2Clone3.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player2Clone3.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints2.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -427,15 +423,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player3black1()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = player3.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = player3.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints3.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -446,15 +442,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player3black2()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player3Clone1.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player3Clone1.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints3.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -465,15 +461,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player3black3()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player3Clone2.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player3Clone2.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints3.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -484,15 +480,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player3black4()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player3Clone3.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player3Clone3.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints3.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -503,15 +499,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player4black1()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = player4.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = player4.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints4.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -522,15 +518,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player4black2()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player4Clone1.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player4Clone1.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints4.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -541,15 +537,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player4black3()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player4Clone2.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player4Clone2.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints4.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {
@@ -560,15 +556,15 @@ public partial class GameControl : MonoBehaviour
     IEnumerator player4black4()
     {
         yield return new WaitForSeconds(2f);
-        Animator animator22 = Player4Clone3.GetComponent<Animator>();
-        animator22.SetBool("attack", false);
-        animator22.SetBool("win", false);
-        animator22.SetBool("walk", true);
-        animator22.SetBool("idel", false);
-        string footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        GameObject gobye = GameObject.Find(footoye);
-        Animator ann66 = gobye.GetComponent<Animator>();
-        ann66.SetTrigger("dead");
+        Animator capturerAnimator = Player4Clone3.GetComponent<Animator>();
+        capturerAnimator.SetBool("attack", false);
+        capturerAnimator.SetBool("win", false);
+        capturerAnimator.SetBool("walk", true);
+        capturerAnimator.SetBool("idel", false);
+        string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        GameObject captured = GameObject.Find(capturedName);
+        Animator capturedAnimator = captured.GetComponent<Animator>();
+        capturedAnimator.SetTrigger("dead");
         PlasmaEx.transform.position = BoardWaypoints4.gameObject.transform.GetChild(Dice.GetComponentInChildren<Dice>().gadbadhai).GetComponent<Transform>().position;
         if (PlasmaEx.activeInHierarchy == false)
         {

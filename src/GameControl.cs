@@ -291,15 +291,13 @@ public partial class GameControl : MonoBehaviour {
     IEnumerator blackgost()
     {
         yield return new WaitForSeconds(2.5f);
-        var footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        var gobye = GameObject.Find(footoye);
-        var cutout = footoye;
-        var iii = gobye.gameObject.GetComponent<vectorcheck>().bob;
-        gobye.transform.position = new Vector3(iii.x, iii.y, iii.z);
-        Animator anim = gobye.GetComponent<Animator>();
+        var capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        var captured = GameObject.Find(capturedName);
+        captured.transform.position = captured.GetComponent<vectorcheck>().bob;
+        Animator anim = captured.GetComponent<Animator>();
         anim.SetBool("born", true);
         RedDragon.GetComponentInChildren<foldown>().goaway = true;
-        if (cutout == "Player2")
+        if (capturedName == "Player2")
         {
             
             Dice.GetComponentInChildren<Activetwo>().p1 = 0;
@@ -310,7 +308,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone1")
+        if (capturedName == "Player2Clone1")
         {
             
             Dice.GetComponentInChildren<Activetwo>().p2 = 0;
@@ -321,7 +319,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone2")
+        if (capturedName == "Player2Clone2")
         {
             
             Dice.GetComponentInChildren<Activetwo>().p3 = 0;
@@ -332,7 +330,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player2Clone3")
+        if (capturedName == "Player2Clone3")
         {
             
             Dice.GetComponentInChildren<Activetwo>().p4 = 0;
@@ -343,7 +341,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player3")
+        if (capturedName == "Player3")
         {
             
             Dice.GetComponentInChildren<Activethree>().p1 = 0;
@@ -354,7 +352,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone1")
+        if (capturedName == "Player3Clone1")
         {
             
             Dice.GetComponentInChildren<Activethree>().p2 = 0;
@@ -365,7 +363,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone2")
+        if (capturedName == "Player3Clone2")
         {
             
             Dice.GetComponentInChildren<Activethree>().p3 = 0;
@@ -376,7 +374,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone3")
+        if (capturedName == "Player3Clone3")
         {
             
             Dice.GetComponentInChildren<Activethree>().p4 = 0;
@@ -387,7 +385,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player4")
+        if (capturedName == "Player4")
         {
             
             Dice.GetComponentInChildren<Activefour>().p1 = 0;
@@ -398,7 +396,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone1")
+        if (capturedName == "Player4Clone1")
         {
             
             Dice.GetComponentInChildren<Activefour>().p2 = 0;
@@ -409,7 +407,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone2")
+        if (capturedName == "Player4Clone2")
         {
             
             Dice.GetComponentInChildren<Activefour>().p3 = 0;
@@ -420,7 +418,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone3")
+        if (capturedName == "Player4Clone3")
         {
             
             Dice.GetComponentInChildren<Activefour>().p4 = 0;
@@ -436,15 +434,13 @@ public partial class GameControl : MonoBehaviour {
     IEnumerator blackgost2()
     {
         yield return new WaitForSeconds(2.5f);
-        var footoye = Dice.GetComponentInChildren<Activeone>().playergone;
-        var gobye = GameObject.Find(footoye);
-        var cutout = footoye;
-        var iii = gobye.gameObject.GetComponent<vectorcheck>().bob;
-        gobye.transform.position = new Vector3(iii.x, iii.y, iii.z);
-        Animator anim = gobye.GetComponent<Animator>();
+        var capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
+        var captured = GameObject.Find(capturedName);
+        captured.transform.position = captured.GetComponent<vectorcheck>().bob;
+        Animator anim = captured.GetComponent<Animator>();
         anim.SetBool("born", true);
         RedDragon.GetComponentInChildren<foldown>().goaway = true;
-        if (cutout == "Player1")
+        if (capturedName == "Player1")
         {
             
 
@@ -456,7 +452,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone1")
+        if (capturedName == "Player1Clone1")
         {
             
             Dice.GetComponentInChildren<Activeone>().p2 = 0;
@@ -467,7 +463,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone2")
+        if (capturedName == "Player1Clone2")
         {
             
             Dice.GetComponentInChildren<Activeone>().p3 = 0;
@@ -478,7 +474,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player1Clone3")
+        if (capturedName == "Player1Clone3")
         {
             
             Dice.GetComponentInChildren<Activeone>().p4 = 0;
@@ -489,7 +485,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player3")
+        if (capturedName == "Player3")
         {
             
             Dice.GetComponentInChildren<Activethree>().p1 = 0;
@@ -500,7 +496,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone1")
+        if (capturedName == "Player3Clone1")
         {
             
             Dice.GetComponentInChildren<Activethree>().p2 = 0;
@@ -511,7 +507,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone2")
+        if (capturedName == "Player3Clone2")
         {
             
             Dice.GetComponentInChildren<Activethree>().p3 = 0;
@@ -522,7 +518,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player3Clone3")
+        if (capturedName == "Player3Clone3")
         {
             
             Dice.GetComponentInChildren<Activethree>().p4 = 0;
@@ -533,7 +529,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player4")
+        if (capturedName == "Player4")
         {
             
             Dice.GetComponentInChildren<Activefour>().p1 = 0;
@@ -544,7 +540,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone1")
+        if (capturedName == "Player4Clone1")
         {
             
             Dice.GetComponentInChildren<Activefour>().p2 = 0;
@@ -555,7 +551,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone2")
+        if (capturedName == "Player4Clone2")
         {
             
             Dice.GetComponentInChildren<Activefour>().p3 = 0;
@@ -566,7 +562,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        if (cutout == "Player4Clone3")
+        if (capturedName == "Player4Clone3")
         {
            
             Dice.GetComponentInChildren<Activefour>().p4 = 0;
