@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 public partial class GameControl : MonoBehaviour
 {
-    IEnumerator blackgost3()
+    IEnumerator SendCapturedHome3()
     {
         yield return new WaitForSeconds(2.5f);
         string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
@@ -134,9 +134,9 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activethree>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activethree>().detect4player = string.Empty;
         }
-        eltator3();
+        EndCapture3();
     }
-    IEnumerator blackgost4()
+    IEnumerator SendCapturedHome4()
     {
         yield return new WaitForSeconds(2.5f);
         string capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
@@ -265,9 +265,9 @@ public partial class GameControl : MonoBehaviour
             Dice.GetComponentInChildren<Activefour>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activefour>().detect4player = string.Empty;
         }
-        eltator4();
+        EndCapture4();
     }
-    IEnumerator blackhole()
+    IEnumerator Player1Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = player1.GetComponent<Animator>();
@@ -284,9 +284,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost());
+        StartCoroutine(SendCapturedHome());
     }
-    IEnumerator blackhole1()
+    IEnumerator Player1Clone1Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player1Clone1.GetComponent<Animator>();
@@ -303,9 +303,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost());
+        StartCoroutine(SendCapturedHome());
     }
-    IEnumerator blackhole2()
+    IEnumerator Player1Clone2Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player1Clone2.GetComponent<Animator>();
@@ -322,9 +322,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost());
+        StartCoroutine(SendCapturedHome());
     }
-    IEnumerator blackhole3()
+    IEnumerator Player1Clone3Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player1Clone3.GetComponent<Animator>();
@@ -341,9 +341,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost());
+        StartCoroutine(SendCapturedHome());
     }
-    IEnumerator player2black1()
+    IEnumerator Player2Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = player2.GetComponent<Animator>();
@@ -360,9 +360,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost2());
+        StartCoroutine(SendCapturedHome2());
     }
-    IEnumerator player2black2()
+    IEnumerator Player2Clone1Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player2Clone1.GetComponent<Animator>();
@@ -379,9 +379,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost2());
+        StartCoroutine(SendCapturedHome2());
     }
-    IEnumerator player2black3()
+    IEnumerator Player2Clone2Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player2Clone2.GetComponent<Animator>();
@@ -398,9 +398,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost2());
+        StartCoroutine(SendCapturedHome2());
     }
-    IEnumerator player2black4()
+    IEnumerator Player2Clone3Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player2Clone3.GetComponent<Animator>();
@@ -417,10 +417,10 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost2());
+        StartCoroutine(SendCapturedHome2());
     }
 
-    IEnumerator player3black1()
+    IEnumerator Player3Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = player3.GetComponent<Animator>();
@@ -437,9 +437,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost3());
+        StartCoroutine(SendCapturedHome3());
     }
-    IEnumerator player3black2()
+    IEnumerator Player3Clone1Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player3Clone1.GetComponent<Animator>();
@@ -456,9 +456,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost3());
+        StartCoroutine(SendCapturedHome3());
     }
-    IEnumerator player3black3()
+    IEnumerator Player3Clone2Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player3Clone2.GetComponent<Animator>();
@@ -475,9 +475,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost3());
+        StartCoroutine(SendCapturedHome3());
     }
-    IEnumerator player3black4()
+    IEnumerator Player3Clone3Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player3Clone3.GetComponent<Animator>();
@@ -494,9 +494,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost3());
+        StartCoroutine(SendCapturedHome3());
     }
-    IEnumerator player4black1()
+    IEnumerator Player4Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = player4.GetComponent<Animator>();
@@ -513,9 +513,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost4());
+        StartCoroutine(SendCapturedHome4());
     }
-    IEnumerator player4black2()
+    IEnumerator Player4Clone1Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player4Clone1.GetComponent<Animator>();
@@ -532,9 +532,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost4());
+        StartCoroutine(SendCapturedHome4());
     }
-    IEnumerator player4black3()
+    IEnumerator Player4Clone2Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player4Clone2.GetComponent<Animator>();
@@ -551,9 +551,9 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost4());
+        StartCoroutine(SendCapturedHome4());
     }
-    IEnumerator player4black4()
+    IEnumerator Player4Clone3Captures()
     {
         yield return new WaitForSeconds(2f);
         Animator capturerAnimator = Player4Clone3.GetComponent<Animator>();
@@ -570,6 +570,6 @@ public partial class GameControl : MonoBehaviour
         {
             PlasmaEx.SetActive(true);
         }
-        StartCoroutine(blackgost4());
+        StartCoroutine(SendCapturedHome4());
     }
 }

@@ -79,7 +79,7 @@ public partial class GameControl : MonoBehaviour
 
     }
 
-    void basekonhai ()
+    void SaveScores ()
     {
         string player1w = ganju.GetComponentInChildren<dontrohit> ().player1;
         string player2w = ganju.GetComponentInChildren<dontrohit> ().player2;
@@ -205,7 +205,7 @@ public partial class GameControl : MonoBehaviour
         playerlisting();
     }
 
-    void basekonhai2 ()
+    void SaveScores2 ()
     {
         string player1w = ganju.GetComponentInChildren<dontrohit> ().player1;
         string player2w = ganju.GetComponentInChildren<dontrohit> ().player2;
@@ -332,7 +332,7 @@ public partial class GameControl : MonoBehaviour
         }
         playerlisting();
     }
-    void basekonhai3 ()
+    void SaveScores3 ()
     {
         string player1w = ganju.GetComponentInChildren<dontrohit> ().player1;
         string player2w = ganju.GetComponentInChildren<dontrohit> ().player2;
@@ -451,7 +451,7 @@ public partial class GameControl : MonoBehaviour
         }
         playerlisting();
     }
-    void basekonhai4 ()
+    void SaveScores4 ()
     {
         string player1w = ganju.GetComponentInChildren<dontrohit> ().player1;
         string player2w = ganju.GetComponentInChildren<dontrohit> ().player2;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public partial class GameControl : MonoBehaviour {
-    private void privovia4()
+    private void EndMove4()
     {
         for (int i = 0; i < BoardWaypoints4.transform.childCount; ++i)
         {
@@ -53,7 +53,7 @@ public partial class GameControl : MonoBehaviour {
             Lockker.SetActive(true);
             Animator anim = bonus.GetComponent<Animator>();
             anim.SetTrigger("bonus");
-            StartCoroutine(bonus22());
+            StartCoroutine(CloseBonus());
         }
         else
         {

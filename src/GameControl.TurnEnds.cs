@@ -2,7 +2,7 @@ using System.Collections;
 using UnityEngine;
 
 public partial class GameControl : MonoBehaviour {
-    IEnumerator endcall_1 () {
+    IEnumerator CaptureBonus () {
         yield return new WaitForSeconds(0.3f);
         if (Dice.GetComponentInChildren<Dice>().rohitturn == 1) {
             Dice.GetComponent<Dice>().whosTurn = 1;
@@ -23,9 +23,9 @@ public partial class GameControl : MonoBehaviour {
         killeraudio.volume = 1.0f;
         Animator animator22 = bonus.GetComponent<Animator>();
         animator22.SetTrigger("bonus");
-        StartCoroutine(bonus22());
+        StartCoroutine(CloseBonus());
     }
-    IEnumerator endcall_2 () {
+    IEnumerator CaptureBonus2 () {
         yield return new WaitForSeconds(0.3f);
        if (Dice.GetComponentInChildren<Dice>().rohitturn == 2) {
             Dice.GetComponent<Dice>().whosTurn = 2;
@@ -53,9 +53,9 @@ public partial class GameControl : MonoBehaviour {
         killeraudio.volume = 1.0f;
         Animator animator22 = bonus.GetComponent<Animator>();
         animator22.SetTrigger("bonus");
-        StartCoroutine(bonus22());
+        StartCoroutine(CloseBonus());
     }
-    IEnumerator endcall_3 () {
+    IEnumerator CaptureBonus3 () {
         yield return new WaitForSeconds(0.3f);
         if (Dice.GetComponentInChildren<Dice>().rohitturn == 3) {
             Dice.GetComponent<Dice>().whosTurn = 3;
@@ -85,9 +85,9 @@ public partial class GameControl : MonoBehaviour {
         killeraudio.volume = 1.0f;
         Animator animator22 = bonus.GetComponent<Animator>();
         animator22.SetTrigger("bonus");
-        StartCoroutine(bonus22());
+        StartCoroutine(CloseBonus());
     }
-    IEnumerator endcall_4 () {
+    IEnumerator CaptureBonus4 () {
         yield return new WaitForSeconds(0.3f);
        if (Dice.GetComponentInChildren<Dice>().rohitturn == 4) {
             Dice.GetComponent<Dice>().whosTurn = 4;  
@@ -111,13 +111,13 @@ public partial class GameControl : MonoBehaviour {
         killeraudio.volume = 1.0f;
         Animator animator22 = bonus.GetComponent<Animator>();
         animator22.SetTrigger("bonus");
-        StartCoroutine(bonus22());
+        StartCoroutine(CloseBonus());
     }
-    IEnumerator bob () {
+    IEnumerator ResetRohitTurn () {
         yield return new WaitForSeconds(20f);
         Dice.GetComponentInChildren<Dice>().rohitturn = 0;
     }
-    void eltator () {
+    void EndCapture () {
         for(int i=0;i<BoardWaypoints.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -156,9 +156,9 @@ public partial class GameControl : MonoBehaviour {
         Lockker.SetActive (true);
         Dice.GetComponentInChildren<Activeone>().playergone="";
         Dice.GetComponentInChildren<Activeone>().found12="";
-        StartCoroutine(endcall_1());
+        StartCoroutine(CaptureBonus());
     }
-    void eltator2 () {
+    void EndCapture2 () {
         for(int i=0;i<BoardWaypoints2.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints2.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -197,9 +197,9 @@ public partial class GameControl : MonoBehaviour {
         Lockker.SetActive (true);
         Dice.GetComponentInChildren<Activeone>().playergone="";
         Dice.GetComponentInChildren<Activeone>().found12="";
-        StartCoroutine(endcall_2());
+        StartCoroutine(CaptureBonus2());
     }
-    void eltator3 () {
+    void EndCapture3 () {
         for(int i=0;i<BoardWaypoints3.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints3.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -239,9 +239,9 @@ public partial class GameControl : MonoBehaviour {
         Lockker.SetActive (true);
         Dice.GetComponentInChildren<Activeone>().playergone="";
         Dice.GetComponentInChildren<Activeone>().found12="";
-        StartCoroutine(endcall_3());
+        StartCoroutine(CaptureBonus3());
     }
-    void eltator4 () {
+    void EndCapture4 () {
         for(int i=0;i<BoardWaypoints4.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints4.transform.GetChild(i).gameObject;
             if(wayPoint!=null){
@@ -284,9 +284,9 @@ public partial class GameControl : MonoBehaviour {
         Dice.GetComponentInChildren<Activeone>().playergone="";
         Dice.GetComponentInChildren<Activeone>().found12="";
         Lockker.SetActive (true);
-        StartCoroutine(endcall_4());
+        StartCoroutine(CaptureBonus4());
     }
-    void privovia () {
+    void EndMove () {
         for(int i=0;i<BoardWaypoints.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -326,7 +326,7 @@ public partial class GameControl : MonoBehaviour {
             Lockker.SetActive (true);
             Animator animator22 = bonus.GetComponent<Animator>();
             animator22.SetTrigger("bonus");
-            StartCoroutine(bonus22());
+            StartCoroutine(CloseBonus());
         }
         else {
             Dice.GetComponent<Dice>().whosTurn = 2;
@@ -340,7 +340,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().found12="";
         }
     }
-    void privovia2 () {
+    void EndMove2 () {
         for(int i=0;i<BoardWaypoints2.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints2.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -382,7 +382,7 @@ public partial class GameControl : MonoBehaviour {
             Lockker.SetActive (true);
             Animator animator22 = bonus.GetComponent<Animator>();
             animator22.SetTrigger("bonus");
-            StartCoroutine(bonus22());
+            StartCoroutine(CloseBonus());
         }
         else {
             if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 || Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
@@ -402,7 +402,7 @@ public partial class GameControl : MonoBehaviour {
             }
         }
     }
-    void privovia3 () {
+    void EndMove3 () {
         for(int i=0;i<BoardWaypoints3.transform.childCount;i++) {
             GameObject wayPoint = BoardWaypoints3.transform.GetChild(i).gameObject;
             if(wayPoint!=null) {
@@ -445,7 +445,7 @@ public partial class GameControl : MonoBehaviour {
             Lockker.SetActive (true);
             Animator animator22 = bonus.GetComponent<Animator>();
             animator22.SetTrigger("bonus");
-            StartCoroutine(bonus22());
+            StartCoroutine(CloseBonus());
         }
         else {
             if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {

@@ -63,20 +63,20 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             if (Dice.GetComponent<Activeone>().p1 == 1) {
                 // found12 is compared with a fixed literal on the Activeone found under Dice, and
                 // a match wins over the cat test. The follow camera under player1cam gets a fixed
-                // offset, cat becomes 1 and blackhole starts. While cat stays 1, the cat == 0
+                // offset, cat becomes 1 and Player1Captures starts. While cat stays 1, the cat == 0
                 // branch is skipped by every piece of every player.
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player1cam.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-3f, 28.4f, 59f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // Each piece has its own coroutine: blackhole here, blackhole1 to blackhole3
-                    // for the clones. A new one is started each time this branch is reached.
-                    StartCoroutine(blackhole());
+                    // Each piece has its own capture coroutine, here Player1Captures.
+                    // A new one is started each time this branch is reached.
+                    StartCoroutine(Player1Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
-                    // On a throw of 6, privovia is the only step: player2cam is not switched on and
+                    // On a throw of 6, EndMove is the only step: player2cam is not switched on and
                     // Lockker is not activated.
                     if (diceSideThrown == 6) {
-                        privovia();
+                        EndMove();
                     }
                     else {
                         // player2cam needs three steps because the GameObject, its Camera and its
@@ -85,11 +85,11 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                         player2cam.SetActive(true);
                         player2cam.GetComponent<UnityEngine.Camera>().enabled = true;
                         player2cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                        // Lockker is activated whenever the turn is handed on, and privovia follows
+                        // Lockker is activated whenever the turn is handed on, and EndMove follows
                         // it.
                         Lockker.SetActive(true);
 
-                        privovia();
+                        EndMove();
                     }
 
                 }
@@ -132,23 +132,22 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player1cam.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-3f, 28.4f, 59f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // blackhole1 belongs to Player1Clone1, with the same fixed offset written to
-                    // player1cam's camerascript.
-                    StartCoroutine(blackhole1());
+                    // The same fixed offset is written to player1cam's camerascript.
+                    StartCoroutine(Player1Clone1Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia();
+                        EndMove();
                     }
                     else {
                         // The hand-over to player 2 is the same as for player 1's own piece:
-                        // camera object, Camera and Animator, then Lockker, then privovia.
+                        // camera object, Camera and Animator, then Lockker, then EndMove.
                         player2cam.SetActive(true);
                         player2cam.GetComponent<UnityEngine.Camera>().enabled = true;
                         player2cam.GetComponent<UnityEngine.Animator>().enabled = true;
                         Lockker.SetActive(true);
 
-                        privovia();
+                        EndMove();
                     }
 
                 }
@@ -182,15 +181,14 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player1cam.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-3f, 28.4f, 59f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // blackhole2 belongs to Player1Clone2.
-                    StartCoroutine(blackhole2());
+                    StartCoroutine(Player1Clone2Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     // The 6 test reads diceSideThrown, while the stop mark above uses
                     // diceSideThrown2. The two fields are read separately, and this method writes
                     // neither.
                     if (diceSideThrown == 6) {
-                        privovia();
+                        EndMove();
                     }
                     else {
                         player2cam.SetActive(true);
@@ -198,7 +196,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                         player2cam.GetComponent<UnityEngine.Animator>().enabled = true;
                         Lockker.SetActive(true);
 
-                        privovia();
+                        EndMove();
                     }
 
                 }
@@ -233,22 +231,21 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player1cam.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-3f, 28.4f, 59f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // blackhole3 belongs to Player1Clone3.
-                    StartCoroutine(blackhole3());
+                    StartCoroutine(Player1Clone3Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia();
+                        EndMove();
                     }
                     else {
-                        // The hand-over to player2cam and Lockker, then privovia, matches player
+                        // The hand-over to player2cam and Lockker, then EndMove, matches player
                         // 1's other three pieces.
                         player2cam.SetActive(true);
                         player2cam.GetComponent<UnityEngine.Camera>().enabled = true;
                         player2cam.GetComponent<UnityEngine.Animator>().enabled = true;
                         Lockker.SetActive(true);
 
-                        privovia();
+                        EndMove();
                     }
 
                 }
@@ -305,26 +302,26 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 // flags come from Activetwo.
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     // A match writes player 2's fixed offset into player2camfoll's camerascript,
-                    // sets cat to 1 and starts player2black1.
+                    // sets cat to 1 and starts Player2Captures.
                     player2camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(74.04f, 26.9f, -6.75f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    StartCoroutine(player2black1());
+                    StartCoroutine(Player2Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
-                    // On a 6, privovia2 runs alone, with no camera or Lockker change.
+                    // On a 6, EndMove2 runs alone, with no camera or Lockker change.
                     if (diceSideThrown == 6) {
-                        privovia2();
+                        EndMove2();
                     }
                     else {
                         // With 3 or 4 players the turn goes to player3cam, enabled in full, with
-                        // Lockker activated before privovia2.
+                        // Lockker activated before EndMove2.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4 || Dice.GetComponentInChildren<Dice>().howmanyplayer == 3) {
                             player3cam.SetActive(true);
                             player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
                             Lockker.SetActive(true);
 
-                            privovia2();
+                            EndMove2();
                         }
                         // With 2 players the next turn is player 1's, and player5cam is what gets
                         // enabled. Every path that returns the turn to player 1 from the last seat
@@ -333,9 +330,9 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            // privovia2 runs after player5cam is enabled but before the other
+                            // EndMove2 runs after player5cam is enabled but before the other
                             // cameras are switched off below.
-                            privovia2();
+                            EndMove2();
 
                             // The Camera components of the three follow cameras and player1cam are
                             // disabled, while their GameObjects stay active.
@@ -413,31 +410,30 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player2camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(74.04f, 26.9f, -6.75f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player2black2 belongs to Player2Clone1, after the same offset and cat write
-                    // as player 2's own piece.
-                    StartCoroutine(player2black2());
+                    // The same offset and cat write as for player 2's own piece.
+                    StartCoroutine(Player2Clone1Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia2();
+                        EndMove2();
                     }
                     else {
-                        // With 3 or 4 players: player3cam, Lockker, then privovia2.
+                        // With 3 or 4 players: player3cam, Lockker, then EndMove2.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4 || Dice.GetComponentInChildren<Dice>().howmanyplayer == 3) {
                             player3cam.SetActive(true);
                             player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
                             Lockker.SetActive(true);
 
-                            privovia2();
+                            EndMove2();
                         }
-                        // With 2 players: player5cam, privovia2, then the same full shutdown of the
+                        // With 2 players: player5cam, EndMove2, then the same full shutdown of the
                         // other cameras as for player 2's own piece.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 2) {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia2();
+                            EndMove2();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -504,12 +500,11 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player2camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(74.04f, 26.9f, -6.75f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player2black3 belongs to Player2Clone2.
-                    StartCoroutine(player2black3());
+                    StartCoroutine(Player2Clone2Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia2();
+                        EndMove2();
                     }
                     else {
                         // Hand-over to player 3 with 3 or 4 players, unchanged from player 2's
@@ -520,7 +515,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
                             Lockker.SetActive(true);
 
-                            privovia2();
+                            EndMove2();
                         }
                         // Hand-back to player 1 with 2 players, unchanged from player 2's other
                         // pieces.
@@ -528,7 +523,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia2();
+                            EndMove2();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -594,23 +589,21 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player2camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(74.04f, 26.9f, -6.75f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player2black4 belongs to Player2Clone3. Player 2's coroutines run from
-                    // player2black1 to player2black4, one per piece.
-                    StartCoroutine(player2black4());
+                    StartCoroutine(Player2Clone3Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia2();
+                        EndMove2();
                     }
                     else {
-                        // 3 or 4 players: player3cam and Lockker, then privovia2.
+                        // 3 or 4 players: player3cam and Lockker, then EndMove2.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4 || Dice.GetComponentInChildren<Dice>().howmanyplayer == 3) {
                             player3cam.SetActive(true);
                             player3cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player3cam.GetComponent<UnityEngine.Animator>().enabled = true;
                             Lockker.SetActive(true);
 
-                            privovia2();
+                            EndMove2();
                         }
                         // 2 players: player5cam and the full camera shutdown, then player 1's
                         // prompt and Lockker.
@@ -618,7 +611,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia2();
+                            EndMove2();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -691,31 +684,31 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             if (Dice.GetComponent<Activethree>().p1 == 1) {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     // A found12 match writes player 3's fixed offset into player3camfoll's
-                    // camerascript, sets cat to 1 and starts player3black1.
+                    // camerascript, sets cat to 1 and starts Player3Captures.
                     player3camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(16.46f, 18.2f, -41.6f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    StartCoroutine(player3black1());
+                    StartCoroutine(Player3Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     // On a 6, player 3's branch first shuts player3cam down in full (object,
-                    // Camera and Animator), then calls privovia3. Players 1, 2 and 4 leave the
+                    // Camera and Animator), then calls EndMove3. Players 1, 2 and 4 leave the
                     // cameras alone on a 6.
                     if (diceSideThrown == 6) {
                         player3cam.SetActive(false);
                         player3cam.GetComponent<UnityEngine.Camera>().enabled = false;
                         player3cam.GetComponent<UnityEngine.Animator>().enabled = false;
-                        privovia3();
+                        EndMove3();
                     }
                     else {
                         // With 4 players the turn goes to player4cam, enabled in full, then
-                        // Lockker and privovia3.
+                        // Lockker and EndMove3.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                             player4cam.SetActive(true);
                             player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                             Lockker.SetActive(true);
-                            privovia3();
+                            EndMove3();
                         }
                         // With 3 players the turn returns to player 1 through player5cam, with the
                         // same shutdown of the follow cameras and player2cam to player4cam used by
@@ -724,7 +717,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia3();
+                            EndMove3();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -797,27 +790,26 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player3camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(16.46f, 18.2f, -41.6f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player3black2 belongs to Player3Clone1.
-                    StartCoroutine(player3black2());
+                    StartCoroutine(Player3Clone1Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
-                    // On a 6, player3cam is shut down before privovia3, as for player 3's own
+                    // On a 6, player3cam is shut down before EndMove3, as for player 3's own
                     // piece.
                     if (diceSideThrown == 6) {
                         player3cam.SetActive(false);
                         player3cam.GetComponent<UnityEngine.Camera>().enabled = false;
                         player3cam.GetComponent<UnityEngine.Animator>().enabled = false;
-                        privovia3();
+                        EndMove3();
                     }
                     else {
-                        // 4 players: player4cam, Lockker, privovia3.
+                        // 4 players: player4cam, Lockker, EndMove3.
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                             player4cam.SetActive(true);
                             player4cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                             Lockker.SetActive(true);
-                            privovia3();
+                            EndMove3();
                         }
                         // 3 players: player5cam and the full shutdown, then player 1's prompt and
                         // Lockker.
@@ -825,7 +817,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia3();
+                            EndMove3();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -894,15 +886,14 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player3camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(16.46f, 18.2f, -41.6f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player3black3 belongs to Player3Clone2.
-                    StartCoroutine(player3black3());
+                    StartCoroutine(Player3Clone2Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
                         player3cam.SetActive(false);
                         player3cam.GetComponent<UnityEngine.Camera>().enabled = false;
                         player3cam.GetComponent<UnityEngine.Animator>().enabled = false;
-                        privovia3();
+                        EndMove3();
                     }
                     else {
                         // The hand-over by player count is unchanged from player 3's other pieces.
@@ -912,13 +903,13 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                             Lockker.SetActive(true);
-                            privovia3();
+                            EndMove3();
                         }
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 3) {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia3();
+                            EndMove3();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -989,15 +980,14 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player3camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(16.46f, 18.2f, -41.6f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player3black4 belongs to Player3Clone3.
-                    StartCoroutine(player3black4());
+                    StartCoroutine(Player3Clone3Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
                         player3cam.SetActive(false);
                         player3cam.GetComponent<UnityEngine.Camera>().enabled = false;
                         player3cam.GetComponent<UnityEngine.Animator>().enabled = false;
-                        privovia3();
+                        EndMove3();
                     }
                     else {
                         if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
@@ -1006,7 +996,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player4cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                             Lockker.SetActive(true);
-                            privovia3();
+                            EndMove3();
                         }
                         // 3 players: player 1's turn is restored through player5cam, as in the
                         // other three player 3 blocks.
@@ -1014,7 +1004,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                             player5cam.SetActive(true);
                             player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                             player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
-                            privovia3();
+                            EndMove3();
 
                             player4camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
                             player2camfoll.GetComponent<UnityEngine.Camera>().enabled = false;
@@ -1082,26 +1072,26 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
             if (Dice.GetComponent<Activefour>().p1 == 1) {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     // A found12 match writes player 4's fixed offset into player4camfoll's
-                    // camerascript, sets cat to 1 and starts player4black1.
+                    // camerascript, sets cat to 1 and starts Player4Captures.
                     player4camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-53.2f, 30.4f, -1.7f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    StartCoroutine(player4black1());
+                    StartCoroutine(Player4Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
-                    // On a 6, privovia4 alone, with no camera change.
+                    // On a 6, EndMove4 alone, with no camera change.
                     if (diceSideThrown == 6) {
-                        privovia4();
+                        EndMove4();
                     }
                     else {
                         // Otherwise the turn goes back to player 1 through player5cam, then
-                        // Lockker and privovia4. This path leaves the follow cameras and player2cam
+                        // Lockker and EndMove4. This path leaves the follow cameras and player2cam
                         // to player4cam as they are.
                         player5cam.SetActive(true);
                         player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                         player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                         Lockker.SetActive(true);
-                        privovia4();
+                        EndMove4();
                     }
                 }
             }
@@ -1139,12 +1129,11 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player4camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-53.2f, 30.4f, -1.7f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player4black2 belongs to Player4Clone1.
-                    StartCoroutine(player4black2());
+                    StartCoroutine(Player4Clone1Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia4();
+                        EndMove4();
                     }
                     else {
                         // The hand-back to player 1 through player5cam is the same as for player
@@ -1154,7 +1143,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                         player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                         Lockker.SetActive(true);
-                        privovia4();
+                        EndMove4();
                     }
                 }
             }
@@ -1190,12 +1179,11 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player4camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-53.2f, 30.4f, -1.7f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player4black3 belongs to Player4Clone2.
-                    StartCoroutine(player4black3());
+                    StartCoroutine(Player4Clone2Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia4();
+                        EndMove4();
                     }
                     else {
                         player5cam.SetActive(true);
@@ -1203,7 +1191,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                         player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                         Lockker.SetActive(true);
-                        privovia4();
+                        EndMove4();
                     }
                 }
             }
@@ -1241,21 +1229,20 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Activeone>().found12 == "momrohit") {
                     player4camfoll.GetComponentInChildren<camerascript>().offset = new UnityEngine.Vector3(-53.2f, 30.4f, -1.7f);
                     Dice.GetComponentInChildren<Dice>().cat = 1;
-                    // player4black4 belongs to Player4Clone3.
-                    StartCoroutine(player4black4());
+                    StartCoroutine(Player4Clone3Captures());
                 }
                 else if (Dice.GetComponentInChildren<Dice>().cat == 0) {
                     if (diceSideThrown == 6) {
-                        privovia4();
+                        EndMove4();
                     }
                     else {
-                        // player5cam, Lockker and privovia4 hand the turn back to player 1.
+                        // player5cam, Lockker and EndMove4 hand the turn back to player 1.
                         player5cam.SetActive(true);
                         player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
                         player5cam.GetComponent<UnityEngine.Animator>().enabled = true;
 
                         Lockker.SetActive(true);
-                        privovia4();
+                        EndMove4();
                     }
                 }
             }
@@ -1315,12 +1302,12 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 Lockker.SetActive(false);
                 // This branch is entered again on every frame while the piece stays at
                 // waypoints.Length. cameraangular goes from 0 to 1 here and nothing in this method
-                // sets it back, so basekonhai runs only on the first pass.
+                // sets it back, so SaveScores runs only on the first pass.
                 if (cameraangular == 0) {
-                    basekonhai();
+                    SaveScores();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
 
 
@@ -1344,8 +1331,8 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
 
-                // privovia runs before the ad is requested.
-                privovia();
+                // EndMove runs before the ad is requested.
+                EndMove();
                    // floorlight.Instance is used to request an interstitial ad each time a piece
                    // first gets home.
                    floorlight.Instance.ShowInterstitialAd();
@@ -1393,10 +1380,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai();
+                    SaveScores();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activeone>().vivo2 == 0) {
                 // vivo2 marks Player1Clone1 as home, and p2 is cleared below to match.
@@ -1411,7 +1398,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
 
-                privovia();
+                EndMove();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -1455,10 +1442,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai();
+                    SaveScores();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activeone>().vivo3 == 0) {
                 // vivo3 and p3 belong to Player1Clone2. The hand-over to player 2, the ad and the
@@ -1473,7 +1460,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
 
-                privovia();
+                EndMove();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -1515,10 +1502,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai();
+                    SaveScores();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activeone>().vivo4 == 0) {
                 // vivo4 and p4 belong to Player1Clone3.
@@ -1532,7 +1519,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
 
-                privovia();
+                EndMove();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -1579,13 +1566,13 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    // basekonhai2 is guarded by the same cameraangular field as player 1's call.
-                    // Whichever player's winner pass comes first is the one that runs a basekonhai
+                    // SaveScores2 is guarded by the same cameraangular field as player 1's call.
+                    // Whichever player's winner pass comes first is the one that runs a SaveScores
                     // method.
-                    basekonhai2();
+                    SaveScores2();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activetwo>().vivo1 == 0) {
                 // First arrival of player 2's own piece: vivo1 is set, the next player's camera is
@@ -1602,20 +1589,20 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
                 StartCoroutine(playerinnclose());
-                // With 2 players the prompt returns to player 1 and privovia2 runs.
+                // With 2 players the prompt returns to player 1 and EndMove2 runs.
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 2) {
                     player1MoveText.gameObject.SetActive(true);
                     player2MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
-                // With 4 players the prompt moves to player 3, shown on its own, and privovia2
+                // With 4 players the prompt moves to player 3, shown on its own, and EndMove2
                 // runs.
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                     player1MoveText.gameObject.SetActive(false);
                     player2MoveText.gameObject.SetActive(false);
                     player3MoveText.gameObject.SetActive(true);
                     player4MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
             }
         }
@@ -1656,10 +1643,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai2();
+                    SaveScores2();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activetwo>().vivo2 == 0) {
                 // vivo2 and p2 belong to Player2Clone1; the next camera is enabled as for player 2's
@@ -1674,19 +1661,19 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
                 StartCoroutine(playerinnclose());
-                // The prompt and privovia2 depend on howmanyplayer, as in player 2's own home
+                // The prompt and EndMove2 depend on howmanyplayer, as in player 2's own home
                 // branch.
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 2) {
                     player1MoveText.gameObject.SetActive(true);
                     player2MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                     player1MoveText.gameObject.SetActive(false);
                     player2MoveText.gameObject.SetActive(false);
                     player3MoveText.gameObject.SetActive(true);
                     player4MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
             }
         }
@@ -1725,10 +1712,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai2();
+                    SaveScores2();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activetwo>().vivo3 == 0) {
                 // vivo3 and p3 belong to Player2Clone2.
@@ -1746,14 +1733,14 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 2) {
                     player1MoveText.gameObject.SetActive(true);
                     player2MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                     player1MoveText.gameObject.SetActive(false);
                     player2MoveText.gameObject.SetActive(false);
                     player3MoveText.gameObject.SetActive(true);
                     player4MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
             }
         }
@@ -1792,10 +1779,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai2();
+                    SaveScores2();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activetwo>().vivo4 == 0) {
                 // vivo4 and p4 belong to Player2Clone3.
@@ -1812,14 +1799,14 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 2) {
                     player1MoveText.gameObject.SetActive(true);
                     player2MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
                 if (Dice.GetComponentInChildren<Dice>().howmanyplayer == 4) {
                     player1MoveText.gameObject.SetActive(false);
                     player2MoveText.gameObject.SetActive(false);
                     player3MoveText.gameObject.SetActive(true);
                     player4MoveText.gameObject.SetActive(false);
-                    privovia2();
+                    EndMove2();
                 }
             }
         }
@@ -1862,20 +1849,20 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    // basekonhai3 runs only if cameraangular is still 0, which is the case only on
+                    // SaveScores3 runs only if cameraangular is still 0, which is the case only on
                     // the first winner pass of any player.
-                    basekonhai3();
+                    SaveScores3();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activethree>().vivo1 == 0) {
                 // First arrival of player 3's own piece: vivo1 is set, the next player's camera is
                 // enabled and p1 is cleared. Player 4's prompt is shown with 4 players, then
-                // privovia3 runs, followed by the ad and the Playerinn trigger.
+                // EndMove3 runs, followed by the ad and the Playerinn trigger.
                 Dice.GetComponent<Activethree>().vivo1 = 1;
                 // The hand-over goes to player4cam and player 4's prompt with 4 players; with 3,
-                // to player5cam, and privovia3 shows player 1's prompt.
+                // to player5cam, and EndMove3 shows player 1's prompt.
                 UnityEngine.GameObject nextcam = Dice.GetComponentInChildren<Dice>().howmanyplayer == 3 ? player5cam : player4cam;
                 nextcam.SetActive(true);
                 nextcam.GetComponent<UnityEngine.Camera>().enabled = true;
@@ -1885,7 +1872,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
-                privovia3();
+                EndMove3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -1927,10 +1914,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai3();
+                    SaveScores3();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activethree>().vivo2 == 0) {
                 // vivo2 and p2 belong to Player3Clone1; the hand-over goes as for player 3's own
@@ -1945,7 +1932,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
-                privovia3();
+                EndMove3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -1987,10 +1974,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai3();
+                    SaveScores3();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activethree>().vivo3 == 0) {
                 // vivo3 and p3 belong to Player3Clone2.
@@ -2004,7 +1991,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
-                privovia3();
+                EndMove3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -2046,10 +2033,10 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 gameOver = false;
                 Lockker.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai3();
+                    SaveScores3();
                     cameraangular = 1;
                 }
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
             else if (Dice.GetComponent<Activethree>().vivo4 == 0) {
                 // vivo4 and p4 belong to Player3Clone3.
@@ -2063,7 +2050,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(false);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(Dice.GetComponentInChildren<Dice>().howmanyplayer == 4);
-                privovia3();
+                EndMove3();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -2104,22 +2091,22 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player2MoveText.gameObject.SetActive(false);
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
-                // In player 4's winner branches basekonhai4 runs before gameOver and Lockker are
+                // In player 4's winner branches SaveScores4 runs before gameOver and Lockker are
                 // set; the other players set those first. The cameraangular guard is the same.
                 if (cameraangular == 0) {
-                    basekonhai4();
+                    SaveScores4();
                     cameraangular = 1;
                 }
                 gameOver = true;
                 gameOver = false;
                 Lockker.SetActive(false);
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
 
             else if (Dice.GetComponent<Activefour>().vivo1 == 0) {
                 // First arrival of player 4's own piece: vivo1 is set and the turn goes back to
                 // player 1 through player5cam. p1 is cleared, player 1's prompt is shown alone,
-                // and privovia4, the ad and the Playerinn trigger follow.
+                // and EndMove4, the ad and the Playerinn trigger follow.
                 Dice.GetComponent<Activefour>().vivo1 = 1;
                 player5cam.SetActive(true);
                 player5cam.GetComponent<UnityEngine.Camera>().enabled = true;
@@ -2129,7 +2116,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(true);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
-                privovia4();
+                EndMove4();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -2169,13 +2156,13 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai4();
+                    SaveScores4();
                     cameraangular = 1;
                 }
                 gameOver = true;
                 gameOver = false;
                 Lockker.SetActive(false);
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
 
             else if (Dice.GetComponent<Activefour>().vivo2 == 0) {
@@ -2190,7 +2177,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(true);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
-                privovia4();
+                EndMove4();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -2230,13 +2217,13 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai4();
+                    SaveScores4();
                     cameraangular = 1;
                 }
                 gameOver = true;
                 gameOver = false;
                 Lockker.SetActive(false);
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
 
             else if (Dice.GetComponent<Activefour>().vivo3 == 0) {
@@ -2250,7 +2237,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(true);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
-                privovia4();
+                EndMove4();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");
@@ -2290,17 +2277,17 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player3MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
                 if (cameraangular == 0) {
-                    basekonhai4();
+                    SaveScores4();
                     cameraangular = 1;
                 }
                 gameOver = true;
                 gameOver = false;
                 Lockker.SetActive(false);
-                StartCoroutine(gobalrate());
+                StartCoroutine(ShowRatePrompt());
             }
 
             else if (Dice.GetComponent<Activefour>().vivo4 == 0) {
-                // vivo4 and p4 belong to Player4Clone3. The same player5cam, prompt, privovia4, ad
+                // vivo4 and p4 belong to Player4Clone3. The same player5cam, prompt, EndMove4, ad
                 // and Playerinn steps follow.
                 Dice.GetComponent<Activefour>().vivo4 = 1;
                 player5cam.SetActive(true);
@@ -2311,7 +2298,7 @@ public partial class GameControl : UnityEngine.MonoBehaviour {
                 player1MoveText.gameObject.SetActive(true);
                 player2MoveText.gameObject.SetActive(false);
                 player4MoveText.gameObject.SetActive(false);
-                privovia4();
+                EndMove4();
                 floorlight.Instance.ShowInterstitialAd();
                 UnityEngine.Animator anim2 = Playerinn.GetComponent<UnityEngine.Animator>();
                 anim2.SetTrigger("inn");

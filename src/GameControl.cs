@@ -115,7 +115,7 @@ public partial class GameControl : MonoBehaviour {
     private GameObject Player3icon;
     private CameraOrbit22 cam;
 
-    IEnumerator bonusloading()
+    IEnumerator HideLoadingScreen()
     {
         yield return new WaitForSeconds(.5f);
 
@@ -124,12 +124,12 @@ public partial class GameControl : MonoBehaviour {
         loadingicon.SetActive(false);
     }
 
-    IEnumerator godads()
+    IEnumerator AskBanner()
     {
         yield return new WaitForSeconds(250);
         floorlight.Instance.LoadInterstitialAdbn();
     }
-    IEnumerator gobalrate()
+    IEnumerator ShowRatePrompt()
     {
         yield return new WaitForSeconds(2);
         if (PlayerPrefs.HasKey("rateapp"))
@@ -152,7 +152,7 @@ public partial class GameControl : MonoBehaviour {
     void Awake()
     {
 
-        StartCoroutine(bonusloading());
+        StartCoroutine(HideLoadingScreen());
 
     }
     void Start()
@@ -268,12 +268,12 @@ public partial class GameControl : MonoBehaviour {
 
         rateapp22 = GameObject.Find("apprate");
         anim = GetComponent<Animator>();
-        StartCoroutine(godads());
+        StartCoroutine(AskBanner());
 
 
     }
 
-    IEnumerator bonus22()
+    IEnumerator CloseBonus()
     {
         yield return new WaitForSeconds(5);
         Animator anim = bonus.GetComponent<Animator>();
@@ -288,7 +288,7 @@ public partial class GameControl : MonoBehaviour {
 
 
 
-    IEnumerator blackgost()
+    IEnumerator SendCapturedHome()
     {
         yield return new WaitForSeconds(2.5f);
         var capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
@@ -429,9 +429,9 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activeone>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activeone>().detect4player = string.Empty;
         }
-        eltator();
+        EndCapture();
     }
-    IEnumerator blackgost2()
+    IEnumerator SendCapturedHome2()
     {
         yield return new WaitForSeconds(2.5f);
         var capturedName = Dice.GetComponentInChildren<Activeone>().playergone;
@@ -573,7 +573,7 @@ public partial class GameControl : MonoBehaviour {
             Dice.GetComponentInChildren<Activetwo>().detect3player = string.Empty;
             Dice.GetComponentInChildren<Activetwo>().detect4player = string.Empty;
         }
-        eltator2();
+        EndCapture2();
     }
 
 }
