@@ -209,7 +209,7 @@ public class Dice : MonoBehaviour {
         Play4Arrow4clone3.SetActive(false);
     }
 
-    IEnumerator nakro() {
+    IEnumerator EnableDiceCamera() {
         yield return new WaitForSeconds(0.2f);
         DiceCamera.GetComponent<Camera>().enabled = true;
     }
@@ -340,7 +340,7 @@ public class Dice : MonoBehaviour {
                     dice.GetComponent<Dice>().now1 = 0;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                 } else {
 
                     player2cam.SetActive(true);
@@ -442,7 +442,7 @@ public class Dice : MonoBehaviour {
                     Maincamera22.GetComponent<Camera>().enabled = true;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                 } else {
                     player2cam.SetActive(true);
                     player2cam.GetComponent<Camera>().enabled = true;
@@ -565,7 +565,7 @@ public class Dice : MonoBehaviour {
                     }
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                 } else {
                     if (howmanyplayer == 3 || howmanyplayer == 4) {
                         if (player2cam.activeInHierarchy) {
@@ -696,7 +696,7 @@ public class Dice : MonoBehaviour {
                     Maincamera23.GetComponent<Camera>().enabled = true;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                     if (howmanyplayer == 2) {
                         dice.GetComponent<Dice>().whosTurn = 0;
                     }
@@ -852,7 +852,7 @@ public class Dice : MonoBehaviour {
                     dice.GetComponent<Dice>().now1 = 0;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                     if (howmanyplayer == 3) {
                         dice.GetComponent<Dice>().whosTurn = 0;
                     }
@@ -986,7 +986,7 @@ public class Dice : MonoBehaviour {
                     Maincamera24.GetComponent<Camera>().enabled = true;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                     if (howmanyplayer == 3) {
                         dice.GetComponent<Dice>().whosTurn = 0;
                     }
@@ -1146,7 +1146,7 @@ public class Dice : MonoBehaviour {
                     dice.GetComponent<Dice>().now1 = 0;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                 } else {
                     player4cam.SetActive(false);
                     player4cam.GetComponent<Camera>().enabled = false;
@@ -1256,7 +1256,7 @@ public class Dice : MonoBehaviour {
                     Maincamera25.GetComponent<Camera>().enabled = true;
                     DiceCamera = GameObject.Find("DiceCamera");
                     DiceCamera.GetComponentInChildren<Camera>().enabled = false;
-                    StartCoroutine(nakro());
+                    StartCoroutine(EnableDiceCamera());
                 } else {
 
                     if (player4cam.activeInHierarchy) {

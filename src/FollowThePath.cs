@@ -4,7 +4,7 @@
  * frame it reads shared state from the Dice object's Dice and Activeone components. When
  * Activeone.found12 holds a marker string, the piece's name picks which effect from Dice to show,
  * and the RedDragon is sent toward the piece through foldown.deadmove. If the piece stands on
- * square Dice.dog, it plays win and attack animations and starts blackhole.
+ * square Dice.dog, it plays win and attack animations and starts IdleAfterAttack.
  */
 using UnityEngine;
 using System.Collections;
@@ -50,13 +50,13 @@ public class FollowThePath : MonoBehaviour
         if (waypointIndex <= waypoints.Length - 1)
 
         {
-            Vector3 dustArm = waypoints[waypointIndex].position - transform.position;
-            transform.rotation = Quaternion.LookRotation(dustArm);
+            Vector3 direction = waypoints[waypointIndex].position - transform.position;
+            transform.rotation = Quaternion.LookRotation(direction);
         }
 
     }
 
-    IEnumerator blackhole()
+    IEnumerator IdleAfterAttack()
     {
 
         // After three seconds it switches to idle and takes a single MoveTowards step toward
@@ -68,9 +68,8 @@ public class FollowThePath : MonoBehaviour
 
         anim.SetBool("idel", true);
         anim.SetBool("walk", false);
-        int bbbb = Dice.GetComponentInChildren<Dice>().dog;
-        int jojo = Dice.GetComponentInChildren<Activeone>().dicerohit;
-        transform.position = Vector3.MoveTowards(transform.position, waypoints[bbbb].transform.position, moveSpeed * Time.deltaTime);
+        int targetSquare = Dice.GetComponentInChildren<Dice>().dog;
+        transform.position = Vector3.MoveTowards(transform.position, waypoints[targetSquare].transform.position, moveSpeed * Time.deltaTime);
 
 
     }
@@ -78,11 +77,7 @@ public class FollowThePath : MonoBehaviour
     void Move()
     {
 
-        int jojo;
-        int jiji;
-
-        jojo = Dice.GetComponentInChildren<Activeone>().dicerohit;
-        jiji = Dice.GetComponentInChildren<Dice>().dog;
+        int targetSquare = Dice.GetComponentInChildren<Dice>().dog;
         if (waypointIndex <= waypoints.Length - 1)
         {
             // This branch runs every frame for as long as found12 keeps this value, so the
@@ -91,19 +86,19 @@ public class FollowThePath : MonoBehaviour
             {
 
                 // Go Another Level of Dragon Block
-                string lemon;
-                lemon = gameObject.name;
+                string pieceName;
+                pieceName = gameObject.name;
 
                 // Contains matches on a substring, so any piece whose name includes "Player1"
                 // takes this branch.
-                if (lemon.Contains("Player1"))
+                if (pieceName.Contains("Player1"))
                 {
                     RedDragon.SetActive(true);
                     RedDragon.GetComponentInChildren<foldown>().deadmove = true;
                     Dice.GetComponentInChildren<Dice>().storm.SetActive(true);
                 }
 
-                if (lemon.Contains("Player2"))
+                if (pieceName.Contains("Player2"))
                 {
                     RedDragon.SetActive(true);
                     RedDragon.GetComponentInChildren<foldown>().deadmove = true;
@@ -121,24 +116,24 @@ public class FollowThePath : MonoBehaviour
 
                 }
 
-                if (lemon.Contains("Player3"))
+                if (pieceName.Contains("Player3"))
                 {
                     RedDragon.SetActive(true);
                     RedDragon.GetComponentInChildren<foldown>().deadmove = true;
                     Dice.GetComponentInChildren<Dice>().clouds.SetActive(true);
                 }
 
-                if (lemon.Contains("Player4"))
+                if (pieceName.Contains("Player4"))
                 {
                     RedDragon.SetActive(true);
                     RedDragon.GetComponentInChildren<foldown>().deadmove = true;
                     Dice.GetComponentInChildren<Dice>().energy.SetActive(true);
                 }
                 // Empty Space
-                if (waypointIndex == jiji)
+                if (waypointIndex == targetSquare)
                 {
 
-                    StartCoroutine(blackhole());
+                    StartCoroutine(IdleAfterAttack());
                     anim.SetBool("win", true);
                     anim.SetBool("attack", true);
                     anim.SetBool("walk", false);

@@ -162,13 +162,13 @@ public partial class GameControl : MonoBehaviour {
         ganju = GameObject.Find("ganju");
         Winerdude = GameObject.Find("Winerdude");
         Winerdude.SetActive(false);
-        int iiii = ganju.GetComponentInChildren<dontrohit>().playercount;
+        int playercount = ganju.GetComponentInChildren<dontrohit>().playercount;
         if (ganju.GetComponentInChildren<dontrohit>().playercount == 2 || ganju.GetComponentInChildren<dontrohit>().playercount == 3)
         {
             Player4icon = GameObject.Find("Player4icon");
             Player4icon.GetComponentInChildren<Image>().enabled = false;
         }
-        if (iiii == 2)
+        if (playercount == 2)
         {
             Player3icon = GameObject.Find("Player3icon");
             Player3icon.GetComponentInChildren<Image>().enabled = false;

@@ -10,9 +10,9 @@ public class Gonelogo33 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(bonus26());
+        StartCoroutine(HideLogo());
     }
-    IEnumerator bonus26()
+    IEnumerator HideLogo()
     {
         yield return new WaitForSeconds(3.5f);
         this.gameObject.SetActive(false);

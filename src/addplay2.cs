@@ -57,7 +57,7 @@ public class addplay2 : MonoBehaviour, IPointerDownHandler
             if (PlayerPrefs.HasKey("helperhands"))
             {
                 loadingicon.SetActive(true);
-                StartCoroutine(bonus22());
+                StartCoroutine(LoadBoardLater());
             }
             else
             {
@@ -66,7 +66,7 @@ public class addplay2 : MonoBehaviour, IPointerDownHandler
             }
         }
     }
-    IEnumerator bonus22()
+    IEnumerator LoadBoardLater()
     {
         yield return new WaitForSeconds(10);
         SceneManager.LoadScene("alexcarter");

@@ -56,7 +56,7 @@ public class addplay3 : MonoBehaviour, IPointerDownHandler
             // skips the help screen.
             if (PlayerPrefs.HasKey("helperhands"))
             {
-                loadingicon.SetActive(true); StartCoroutine(bonus22());
+                loadingicon.SetActive(true); StartCoroutine(LoadBoardLater());
             }
             else
             {
@@ -65,7 +65,7 @@ public class addplay3 : MonoBehaviour, IPointerDownHandler
             }
         }
     }
-    IEnumerator bonus22()
+    IEnumerator LoadBoardLater()
     {
         yield return new WaitForSeconds(10);
         SceneManager.LoadScene("alexcarter");

@@ -60,7 +60,7 @@ public class addplay4 : MonoBehaviour, IPointerDownHandler
 
             if (PlayerPrefs.HasKey("helperhands"))
             {
-                loadingicon.SetActive(true); StartCoroutine(bonus22());
+                loadingicon.SetActive(true); StartCoroutine(LoadBoardLater());
             }
             else
             {
@@ -71,7 +71,7 @@ public class addplay4 : MonoBehaviour, IPointerDownHandler
             }
         }
     }
-    IEnumerator bonus22()
+    IEnumerator LoadBoardLater()
     {
         // The loading icon stays shown through this ten-second wait until the new scene loads.
         yield return new WaitForSeconds(10);

@@ -38,7 +38,7 @@ public class fixedbutton : MonoBehaviour, IPointerUpHandler, IPointerDownHandler
     #endregion
 
 
-    IEnumerator blackgost2()
+    IEnumerator ReleaseAfterClick()
     {
         yield return new WaitForSeconds(0.1f);
         // Calling OnMouseUp here clears Pressed after the delay even if the mouse is still held,
@@ -50,7 +50,7 @@ public class fixedbutton : MonoBehaviour, IPointerUpHandler, IPointerDownHandler
     {
 
         Pressed = true; //If pressed changes to true
-        StartCoroutine(blackgost2());
+        StartCoroutine(ReleaseAfterClick());
     }
     void OnMouseUp()
     {

@@ -1,6 +1,6 @@
 /*
  * Keeps one ad controller alive across scenes: Start stores it in Instance, marks it to survive
- * scene loads and then opens the "Pilot" scene. Twenty seconds later bonus22 creates the
+ * scene loads and then opens the "Pilot" scene. Twenty seconds later CreateAds creates the
  * interstitial and bottom-left banner, hooks their events and queues the first interstitial
  * request 30 seconds on. A failed interstitial load retries after another 30 seconds. A closed
  * interstitial is followed by a new request. The banner cycle starts from ShowInterstitialAdbn and
@@ -29,9 +29,9 @@ public class floorlight : MonoBehaviour
         Instance = this;
         DontDestroyOnLoad(this.gameObject);
         SceneManager.LoadScene("Pilot", LoadSceneMode.Single);
-        StartCoroutine(bonus22());
+        StartCoroutine(CreateAds());
     }
-    IEnumerator bonus22()
+    IEnumerator CreateAds()
     {
         // Both ad fields stay null until this wait ends; ShowInterstitialAd does nothing before then.
         yield return new WaitForSeconds(20);
@@ -44,9 +44,9 @@ public class floorlight : MonoBehaviour
         MyinterstitialAd.OnAdClosed += HandleOnAdClosed;
         MyinterstitialAd.OnAdLoaded += HandleOnAdLoad;
         MyinterstitialAd.OnAdFailedToLoad += HandleOnAdFailedToLoad;
-        StartCoroutine(bonus101());
+        StartCoroutine(LoadInterstitialLater());
     }
-    IEnumerator bonus101()
+    IEnumerator LoadInterstitialLater()
     {
         // The failure handler reuses this coroutine, so a failing interstitial is requested again
         // every 30 seconds.
@@ -59,18 +59,18 @@ public class floorlight : MonoBehaviour
         AdRequest request = new AdRequest.Builder().Build();
         MyinterstitialAd.LoadAd(request);
     }
-    IEnumerator bonus99banner()
+    IEnumerator RetryBanner()
     {
         yield return new WaitForSeconds(10);
         bannerretry = false;
         mybannerview.LoadAd(new AdRequest.Builder().Build());
     }
-    IEnumerator waitbanner()
+    IEnumerator LoadBannerLater()
     {
         yield return new WaitForSeconds(85);
         LoadInterstitialAdbn();
     }
-    IEnumerator waitbanner22()
+    IEnumerator DestroyBannerLater()
     {
         yield return new WaitForSeconds(65);
         // Runs 65 seconds after a banner request, and hidebanner then waits 85 more before the
@@ -85,13 +85,13 @@ public class floorlight : MonoBehaviour
     public void hidebanner()
     {
         Instance = this;
-        StartCoroutine(waitbanner());
+        StartCoroutine(LoadBannerLater());
     }
 
     public void showhidebanner()
     {
         Instance = this;
-        StartCoroutine(waitbanner22());
+        StartCoroutine(DestroyBannerLater());
     }
 
     public void LoadInterstitialAdbn()
@@ -137,7 +137,7 @@ public class floorlight : MonoBehaviour
     }
     public void HandleOnAdFailedToLoad(object sender, AdFailedToLoadEventArgs args)
     {
-        StartCoroutine(bonus101());
+        StartCoroutine(LoadInterstitialLater());
 
     }
 
@@ -156,7 +156,7 @@ public class floorlight : MonoBehaviour
         // the running 65-second destroy timer is left as it is.
         if (bannerretry) return;
         bannerretry = true;
-        StartCoroutine(bonus99banner());
+        StartCoroutine(RetryBanner());
 
     }
 }

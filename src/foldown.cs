@@ -57,7 +57,7 @@ public class foldown : MonoBehaviour
         yield return new WaitForSeconds(2f);
         dragoneffect.GetComponentInChildren<ParticleSystem>().Stop();
     }
-    void killer22()
+    void PickRandomWaypoint()
     {
         for (int a = 0; a <= 20; a++)
         {
@@ -91,30 +91,30 @@ public class foldown : MonoBehaviour
             {
                 // Move towards the assigned node and face it.
                 transform.position = Vector3.MoveTowards(transform.position, waypoints[waypointIndex].transform.position, moveSpeed * Time.deltaTime);
-                Vector3 dustArm = waypoints[waypointIndex].position - transform.position;
+                Vector3 direction = waypoints[waypointIndex].position - transform.position;
                 // LookRotation turns the dragon to face along the remaining distance to the node.
-                transform.rotation = Quaternion.LookRotation(dustArm);
+                transform.rotation = Quaternion.LookRotation(direction);
             }
 
 
         }
         if (deadmove)
         {
-            // The dragon faces square teamjump-1 but flies to square teamjump+2. For example,
-            // teamjump 5 faces waypoint 4 and lands on waypoint 7. So teamjump must be at least 1,
-            // and teamjump+2 must be inside that player's waypoints array.
-            int teamjump = Dice.GetComponentInChildren<Dice>().gadbadhai;
+            // The dragon faces square captureSquare-1 but flies to square captureSquare+2. For
+            // example, captureSquare 5 faces waypoint 4 and lands on waypoint 7. So captureSquare must
+            // be at least 1, and captureSquare+2 must be inside that player's waypoints array.
+            int captureSquare = Dice.GetComponentInChildren<Dice>().gadbadhai;
             // Dice stores the player as a name string, and the player's FollowThePath is found
             // through that name.
-            GameObject others = GameObject.Find(Dice.GetComponentInChildren<Dice>().player);
+            GameObject mover = GameObject.Find(Dice.GetComponentInChildren<Dice>().player);
             // Fly to the current player's path
-            Vector3 dustArm = others.GetComponentInChildren<FollowThePath>().waypoints[teamjump - 1].position - transform.position;
-            transform.rotation = Quaternion.LookRotation(dustArm);
-            transform.position = Vector3.MoveTowards(transform.position, others.GetComponentInChildren<FollowThePath>().waypoints[teamjump + 2].transform.position, moveSpeed * Time.deltaTime);
+            Vector3 direction = mover.GetComponentInChildren<FollowThePath>().waypoints[captureSquare - 1].position - transform.position;
+            transform.rotation = Quaternion.LookRotation(direction);
+            transform.position = Vector3.MoveTowards(transform.position, mover.GetComponentInChildren<FollowThePath>().waypoints[captureSquare + 2].transform.position, moveSpeed * Time.deltaTime);
 
             // On arrival it sets the walk and land animations and replays the effect. Clearing
             // deadmove stops this branch from running again.
-            if (others.GetComponentInChildren<FollowThePath>().waypoints[teamjump + 2].transform.position == transform.position)
+            if (mover.GetComponentInChildren<FollowThePath>().waypoints[captureSquare + 2].transform.position == transform.position)
             {
                 anim.SetBool("walk", true);
                 anim.SetBool("land", true);
@@ -161,8 +161,8 @@ public class foldown : MonoBehaviour
             else
             {
                 transform.position = Vector3.MoveTowards(transform.position, waypoints[1].transform.position, moveSpeed * Time.deltaTime);
-                Vector3 dustArm = waypoints[1].position - transform.position;
-                transform.rotation = Quaternion.LookRotation(dustArm);
+                Vector3 direction = waypoints[1].position - transform.position;
+                transform.rotation = Quaternion.LookRotation(direction);
             }
 
         }

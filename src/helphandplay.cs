@@ -19,9 +19,9 @@ public class helphandplay : MonoBehaviour, IPointerDownHandler
     public void OnPointerDown(PointerEventData eventData)
     {
         loadingicon.SetActive(true);
-        StartCoroutine(bonus22());
+        StartCoroutine(LoadBoardLater());
     }
-    IEnumerator bonus22()
+    IEnumerator LoadBoardLater()
     {
         yield return new WaitForSeconds(10);
         SceneManager.LoadScene("alexcarter");

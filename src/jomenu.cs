@@ -31,13 +31,13 @@ public class jomenu : MonoBehaviour, IPointerDownHandler
     public void OnPointerDown(PointerEventData eventData)
     {
         restartbutton.GetComponentInChildren<Animator>().SetTrigger("on");
-        StartCoroutine(bonus22());
+        StartCoroutine(CloseMenuLater());
         // Turning off raycastTarget stops further presses on this object until the coroutine turns
         // it back on, so the on and off triggers can't pile up.
         GetComponentInChildren<Image>().raycastTarget = false;
     }
 
-    IEnumerator bonus22()
+    IEnumerator CloseMenuLater()
     {
         yield return new WaitForSeconds(5);
         restartbutton.GetComponentInChildren<Animator>().SetTrigger("off");
