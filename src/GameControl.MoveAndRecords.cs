@@ -90,19 +90,17 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString (player1w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
 
-            if (ekle [0] == player1w && ekle [3] == "!!%^7$&*#2)X")
+            if (fields [0] == player1w && fields [3] == "!!%^7$&*#2)X")
             {
-                string ke = ekle [1];
-                string ka = ekle [2];
-                int ke2 = int.Parse (ekle [1]);
-                int ka2 = int.Parse (ekle [2]);
-                int zero = ke2 + 1;
-                int wxy1 = ka2 + 1;
+                int wins = int.Parse (fields [1]);
+                int matches = int.Parse (fields [2]);
+                int newWins = wins + 1;
+                int newMatches = matches + 1;
                 string NewLeaderboard;
-                NewLeaderboard = player1w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+                NewLeaderboard = player1w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
                 string Cipher = Encrypt(NewLeaderboard);
                 PlayerPrefs.SetString(player1w, Cipher);
             }
@@ -122,16 +120,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player2w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player2w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player2w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player2w, Cipher);
         }
@@ -152,16 +148,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player3w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player3w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player3w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player3w, Cipher);
         }
@@ -182,16 +176,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player4w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player4w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player4w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player4w, Cipher);
         }
@@ -215,19 +207,17 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player2w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
 
-            if (ekle [0] == player2w && ekle [3] == "!!%^7$&*#2)X")
+            if (fields [0] == player2w && fields [3] == "!!%^7$&*#2)X")
             {
-                string ke = ekle [1];
-                string ka = ekle [2];
-                int ke2 = int.Parse (ekle [1]);
-                int ka2 = int.Parse (ekle [2]);
-                int zero = ke2 + 1;
-                int wxy1 = ka2 + 1;
+                int wins = int.Parse (fields [1]);
+                int matches = int.Parse (fields [2]);
+                int newWins = wins + 1;
+                int newMatches = matches + 1;
                 string NewLeaderboard;
-                NewLeaderboard = player2w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+                NewLeaderboard = player2w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
                 string Cipher = Encrypt(NewLeaderboard);
                 PlayerPrefs.SetString(player2w, Cipher);
             }
@@ -247,16 +237,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player1w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player1w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player1w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player1w, Cipher);
         }
@@ -280,16 +268,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player3w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player3w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player3w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player3w, Cipher);
         }
@@ -310,16 +296,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player4w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player4w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player4w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player4w, Cipher);
         }
@@ -342,19 +326,17 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player3w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
 
-            if (ekle [0] == player3w && ekle [3] == "!!%^7$&*#2)X")
+            if (fields [0] == player3w && fields [3] == "!!%^7$&*#2)X")
             {
-                string ke = ekle [1];
-                string ka = ekle [2];
-                int ke2 = int.Parse (ekle [1]);
-                int ka2 = int.Parse (ekle [2]);
-                int zero = ke2 + 1;
-                int wxy1 = ka2 + 1;
+                int wins = int.Parse (fields [1]);
+                int matches = int.Parse (fields [2]);
+                int newWins = wins + 1;
+                int newMatches = matches + 1;
                 string NewLeaderboard;
-                NewLeaderboard = player3w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+                NewLeaderboard = player3w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
                 string Cipher = Encrypt(NewLeaderboard);
                 PlayerPrefs.SetString(player3w, Cipher);
             }
@@ -374,16 +356,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player1w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player1w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player1w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player1w, Cipher);
         }
@@ -399,16 +379,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player2w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player2w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player2w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player2w, Cipher);
         }
@@ -429,16 +407,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player4w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player4w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player4w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player4w, Cipher);
         }
@@ -461,19 +437,17 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player4w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
 
-            if (ekle [0] == player4w && ekle [3] == "!!%^7$&*#2)X")
+            if (fields [0] == player4w && fields [3] == "!!%^7$&*#2)X")
             {
-                string ke = ekle [1];
-                string ka = ekle [2];
-                int ke2 = int.Parse (ekle [1]);
-                int ka2 = int.Parse (ekle [2]);
-                int zero = ke2 + 1;
-                int wxy1 = ka2 + 1;
+                int wins = int.Parse (fields [1]);
+                int matches = int.Parse (fields [2]);
+                int newWins = wins + 1;
+                int newMatches = matches + 1;
                 string NewLeaderboard;
-                NewLeaderboard = player4w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+                NewLeaderboard = player4w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
                 string Cipher = Encrypt(NewLeaderboard);
                 PlayerPrefs.SetString(player4w, Cipher);
             }
@@ -493,16 +467,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player1w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player1w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player1w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player1w, Cipher);
         }
@@ -518,16 +490,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player2w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player2w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player2w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player2w, Cipher);
         }
@@ -543,16 +513,14 @@ public partial class GameControl : MonoBehaviour
         {
             string leaderboardscore;
             leaderboardscore = PlayerPrefs.GetString(player3w);
-            string pon = Decrypt(leaderboardscore);
-            string[] ekle = pon.Split ('+');
-            string ke = ekle [1];
-            string ka = ekle [2];
-            int ke2 = int.Parse (ekle [1]);
-            int ka2 = int.Parse (ekle [2]);
-            int zero = ke2;
-            int wxy1 = ka2 + 1;
+            string record = Decrypt(leaderboardscore);
+            string[] fields = record.Split ('+');
+            int wins = int.Parse (fields [1]);
+            int matches = int.Parse (fields [2]);
+            int newWins = wins;
+            int newMatches = matches + 1;
             string NewLeaderboard;
-            NewLeaderboard = player3w + "+" + zero + "+" + wxy1 + "+!!%^7$&*#2)X";
+            NewLeaderboard = player3w + "+" + newWins + "+" + newMatches + "+!!%^7$&*#2)X";
             string Cipher = Encrypt(NewLeaderboard);
             PlayerPrefs.SetString(player3w, Cipher);
         }
