@@ -52,9 +52,9 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             target22 = GameObject.FindWithTag("Player1").transform;
             player1cam.GetComponent<camerascript>().target = target22;
 
-            int menfound = dice.GetComponentInChildren<Activeone>().dicehot;
+            int thrown = dice.GetComponentInChildren<Activeone>().dicehot;
             int activeindex = dice.GetComponentInChildren<Activeone>().p1index;
-            int totinactive = menfound + activeindex;
+            int totinactive = thrown + activeindex;
 
 
             if (dice.GetComponentInChildren<Activeone>().p1 == 1)
@@ -129,9 +129,9 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             target22 = GameObject.FindWithTag("Clone1").transform;
             player1cam.GetComponent<camerascript>().target = target22;
 
-            int menfound = dice.GetComponentInChildren<Activeone>().dicehot;
+            int thrown = dice.GetComponentInChildren<Activeone>().dicehot;
             int activeindex = dice.GetComponentInChildren<Activeone>().p2index;
-            int totinactive = menfound + activeindex;
+            int totinactive = thrown + activeindex;
            
             if (dice.GetComponentInChildren<Activeone>().p2 == 1)
             {
@@ -200,9 +200,9 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             target22 = GameObject.FindWithTag("Clone2").transform;
             player1cam.GetComponent<camerascript>().target = target22;
 
-            int menfound = dice.GetComponentInChildren<Activeone>().dicehot;
+            int thrown = dice.GetComponentInChildren<Activeone>().dicehot;
             int activeindex = dice.GetComponentInChildren<Activeone>().p3index;
-            int totinactive = menfound + activeindex;
+            int totinactive = thrown + activeindex;
 
 
             if (dice.GetComponentInChildren<Activeone>().p3 == 1)
@@ -273,9 +273,9 @@ public class ArrowScript : MonoBehaviour, IPointerDownHandler
             target22 = GameObject.FindWithTag("Clone3").transform;
             player1cam.GetComponent<camerascript>().target = target22;
 
-            int menfound = dice.GetComponentInChildren<Activeone>().dicehot;
+            int thrown = dice.GetComponentInChildren<Activeone>().dicehot;
             int activeindex = dice.GetComponentInChildren<Activeone>().p4index;
-            int totinactive = menfound + activeindex;
+            int totinactive = thrown + activeindex;
 
             if (dice.GetComponentInChildren<Activeone>().p4 == 1)
             {

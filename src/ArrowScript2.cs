@@ -55,9 +55,9 @@ public class ArrowScript2 : MonoBehaviour,IPointerDownHandler
 
 
 
- int lorlafen22 = dice.GetComponentInChildren<Activetwo>().dicehot;
-int lorlafen33 = dice.GetComponentInChildren<Activetwo>().p1index;
-int total2 = lorlafen22 + lorlafen33;
+ int thrown = dice.GetComponentInChildren<Activetwo>().dicehot;
+int square = dice.GetComponentInChildren<Activetwo>().p1index;
+int total2 = thrown + square;
 if(dice.GetComponentInChildren<Activetwo>().p1==1)
 {
 dice.GetComponentInChildren<Activetwo>().p1index = total2;
@@ -170,9 +170,9 @@ dice.GetComponentInChildren<Dice>().dog=0;
 
 
 
- int lorlafen22 = dice.GetComponentInChildren<Activetwo>().dicehot;
-int lorlafen33 = dice.GetComponentInChildren<Activetwo>().p2index;
-int total2 = lorlafen22 + lorlafen33;
+ int thrown = dice.GetComponentInChildren<Activetwo>().dicehot;
+int square = dice.GetComponentInChildren<Activetwo>().p2index;
+int total2 = thrown + square;
 if(dice.GetComponentInChildren<Activetwo>().p2==1)
 {
 dice.GetComponentInChildren<Activetwo>().p2index = total2;
@@ -276,9 +276,9 @@ dice.GetComponentInChildren<Dice>().dog=0;
 
 
 
- int lorlafen22 = dice.GetComponentInChildren<Activetwo>().dicehot;
-int lorlafen33 = dice.GetComponentInChildren<Activetwo>().p3index;
-int total2 = lorlafen22 + lorlafen33;
+ int thrown = dice.GetComponentInChildren<Activetwo>().dicehot;
+int square = dice.GetComponentInChildren<Activetwo>().p3index;
+int total2 = thrown + square;
 if(dice.GetComponentInChildren<Activetwo>().p3==1)
 {
 dice.GetComponentInChildren<Activetwo>().p3index = total2;
@@ -386,9 +386,9 @@ dice.GetComponentInChildren<Dice>().dog=0;
 
 
 
- int lorlafen22 = dice.GetComponentInChildren<Activetwo>().dicehot;
-int lorlafen33 = dice.GetComponentInChildren<Activetwo>().p4index;
-int total2 = lorlafen22 + lorlafen33;
+ int thrown = dice.GetComponentInChildren<Activetwo>().dicehot;
+int square = dice.GetComponentInChildren<Activetwo>().p4index;
+int total2 = thrown + square;
 if(dice.GetComponentInChildren<Activetwo>().p4==1)
 {
 dice.GetComponentInChildren<Activetwo>().p4index = total2;

@@ -50,14 +50,14 @@ public class ArrowScript3 : MonoBehaviour, IPointerDownHandler
   target22 = GameObject.FindWithTag("Player3").transform;
 player3camfoll.GetComponent<camerascript>().target = target22;
 
- int a = dice.GetComponentInChildren<Activethree>().dicehot;
-            int c = a + dice.GetComponentInChildren<Activethree>().p1index;
+ int thrown = dice.GetComponentInChildren<Activethree>().dicehot;
+            int targetSquare = thrown + dice.GetComponentInChildren<Activethree>().p1index;
             
           if (dice.GetComponentInChildren<Activethree>().p1 == 1)
             {
 
-               dice.GetComponentInChildren<Activethree>().p1index = c;
-           dice.GetComponentInChildren<Dice>().dog = c - 1;
+               dice.GetComponentInChildren<Activethree>().p1index = targetSquare;
+           dice.GetComponentInChildren<Dice>().dog = targetSquare - 1;
                           dice.GetComponentInChildren<Dice>().rohitturn = 3;
                
                
@@ -68,7 +68,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                 dice.GetComponentInChildren<Activethree>().p1 = 1;
                 dice.GetComponentInChildren<Activethree>().p1index = 1;
-                c = 1;
+                targetSquare = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -80,38 +80,38 @@ player3camfoll.GetComponent<camerascript>().target = target22;
                 
             }
 
-            if(dice.GetComponentInChildren<Activethree>().detect1==c)
+            if(dice.GetComponentInChildren<Activethree>().detect1==targetSquare)
             {
                     dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect1player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                              dice.GetComponentInChildren<Dice>().player = "Player3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect2 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect2 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect2player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect3 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect3 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect3player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect4 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect4 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect4player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3";
             }
 
@@ -141,14 +141,14 @@ player3camfoll.GetComponent<camerascript>().target = target22;
   target22 = GameObject.FindWithTag("Clone7").transform;
 player3camfoll.GetComponent<camerascript>().target = target22;
 
- int a = dice.GetComponentInChildren<Activethree>().dicehot;
-            int c = a + dice.GetComponentInChildren<Activethree>().p2index;
+ int thrown = dice.GetComponentInChildren<Activethree>().dicehot;
+            int targetSquare = thrown + dice.GetComponentInChildren<Activethree>().p2index;
             
           if (dice.GetComponentInChildren<Activethree>().p2 == 1)
             {
 
-             dice.GetComponentInChildren<Activethree>().p2index = c;
-              dice.GetComponentInChildren<Dice>().dog = c - 1;
+             dice.GetComponentInChildren<Activethree>().p2index = targetSquare;
+              dice.GetComponentInChildren<Dice>().dog = targetSquare - 1;
                           dice.GetComponentInChildren<Dice>().rohitturn = 3;
                
               
@@ -161,7 +161,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                dice.GetComponentInChildren<Activethree>().p2 = 1;
                 dice.GetComponentInChildren<Activethree>().p2index = 1;
-                c = 1;
+                targetSquare = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -173,38 +173,38 @@ player3camfoll.GetComponent<camerascript>().target = target22;
                 
             }
 
-             if(dice.GetComponentInChildren<Activethree>().detect1==c)
+             if(dice.GetComponentInChildren<Activethree>().detect1==targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect1player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3Clone1";
-            } else if (dice.GetComponentInChildren<Activethree>().detect2 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect2 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect2player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                                dice.GetComponentInChildren<Dice>().player = "Player3Clone1";
-            } else if (dice.GetComponentInChildren<Activethree>().detect3 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect3 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect3player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                                dice.GetComponentInChildren<Dice>().player = "Player3Clone1";
-            } else if (dice.GetComponentInChildren<Activethree>().detect4 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect4 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect4player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                                dice.GetComponentInChildren<Dice>().player = "Player3Clone1";
             }
             
@@ -230,14 +230,14 @@ player3camfoll.GetComponent<camerascript>().target = target22;
   target22 = GameObject.FindWithTag("Clone8").transform;
 player3camfoll.GetComponent<camerascript>().target = target22;
 
- int a = dice.GetComponentInChildren<Activethree>().dicehot;
-            int c = a + dice.GetComponentInChildren<Activethree>().p3index;
+ int thrown = dice.GetComponentInChildren<Activethree>().dicehot;
+            int targetSquare = thrown + dice.GetComponentInChildren<Activethree>().p3index;
             
           if (dice.GetComponentInChildren<Activethree>().p3 == 1)
             {
 
-                dice.GetComponentInChildren<Activethree>().p3index = c;
-             dice.GetComponentInChildren<Dice>().dog = c - 1;
+                dice.GetComponentInChildren<Activethree>().p3index = targetSquare;
+             dice.GetComponentInChildren<Dice>().dog = targetSquare - 1;
                           dice.GetComponentInChildren<Dice>().rohitturn = 3;
                
               
@@ -250,7 +250,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                dice.GetComponentInChildren<Activethree>().p3 = 1;
                 dice.GetComponentInChildren<Activethree>().p3index = 1;
-                c = 1;
+                targetSquare = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -262,38 +262,38 @@ player3camfoll.GetComponent<camerascript>().target = target22;
                 
             }
             
-             if(dice.GetComponentInChildren<Activethree>().detect1==c)
+             if(dice.GetComponentInChildren<Activethree>().detect1==targetSquare)
             {
                     dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect1player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                                dice.GetComponentInChildren<Dice>().player = "Player3Clone2";
-            } else if (dice.GetComponentInChildren<Activethree>().detect2 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect2 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect2player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3Clone2";
-            } else if (dice.GetComponentInChildren<Activethree>().detect3 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect3 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect3player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3Clone2";
-            } else if (dice.GetComponentInChildren<Activethree>().detect4 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect4 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect4player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai = c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai = targetSquare;
                               dice.GetComponentInChildren<Dice>().player = "Player3Clone2";
             }
             
@@ -321,14 +321,14 @@ player3camfoll.GetComponent<camerascript>().target = target22;
   target22 = GameObject.FindWithTag("Clone9").transform;
 player3camfoll.GetComponent<camerascript>().target = target22;
 
- int a = dice.GetComponentInChildren<Activethree>().dicehot;
-            int c = a + dice.GetComponentInChildren<Activethree>().p4index;
+ int thrown = dice.GetComponentInChildren<Activethree>().dicehot;
+            int targetSquare = thrown + dice.GetComponentInChildren<Activethree>().p4index;
             
           if (dice.GetComponentInChildren<Activethree>().p4 == 1)
             {
 
-               dice.GetComponentInChildren<Activethree>().p4index =c;
-               dice.GetComponentInChildren<Dice>().dog = c - 1;
+               dice.GetComponentInChildren<Activethree>().p4index =targetSquare;
+               dice.GetComponentInChildren<Dice>().dog = targetSquare - 1;
                           dice.GetComponentInChildren<Dice>().rohitturn = 3;
                
 
@@ -340,7 +340,7 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             {
                 dice.GetComponentInChildren<Activethree>().p4 = 1;
                 dice.GetComponentInChildren<Activethree>().p4index = 1;
-                c = 1;
+                targetSquare = 1;
               dice.GetComponentInChildren<Dice>().dog = 0;
                 GameControl.diceSideThrown2 = 1;
                            dice.GetComponentInChildren<Dice>().rohitturn = 3;
@@ -351,37 +351,37 @@ player3camfoll.GetComponent<camerascript>().target = target22;
             
                 
             }
-if(dice.GetComponentInChildren<Activethree>().detect1==c)
+if(dice.GetComponentInChildren<Activethree>().detect1==targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect1player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai= c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai= targetSquare;
                              dice.GetComponentInChildren<Dice>().player = "Player3Clone3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect2 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect2 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect2player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai= c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai= targetSquare;
                              dice.GetComponentInChildren<Dice>().player = "Player3Clone3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect3 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect3 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect3player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai= c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai= targetSquare;
                              dice.GetComponentInChildren<Dice>().player = "Player3Clone3";
-            } else if (dice.GetComponentInChildren<Activethree>().detect4 == c)
+            } else if (dice.GetComponentInChildren<Activethree>().detect4 == targetSquare)
             {
                 dice.GetComponentInChildren<Activeone>().found12 = "momrohit";
              string activer = dice.GetComponentInChildren<Activethree>().detect4player;
                             dice.GetComponentInChildren<Activeone>().playergone = activer;
                             
-                             dice.GetComponentInChildren<Dice>().gadbadhai= c;
+                             dice.GetComponentInChildren<Dice>().gadbadhai= targetSquare;
                              dice.GetComponentInChildren<Dice>().player = "Player3Clone3";
             }
             

@@ -59,10 +59,10 @@ Arrow4 = GameObject.Find ("Arrow4");
 			target22 = GameObject.FindWithTag ("Player4").transform;
 		player4camfoll.GetComponent<camerascript>().target = target22;
 			
-			int kk = dice.GetComponentInChildren<Activefour> ().dicehot; 
-			int kk2 = dice.GetComponentInChildren<Activefour> ().p1index;
+			int thrown = dice.GetComponentInChildren<Activefour> ().dicehot; 
+			int square = dice.GetComponentInChildren<Activefour> ().p1index;
 			
-			int located = kk + kk2;
+			int located = thrown + square;
 
 			if (dice.GetComponentInChildren<Activefour> ().p1 == 1) {
 				
@@ -142,10 +142,10 @@ Arrow4 = GameObject.Find ("Arrow4");
 			
 			target22 = GameObject.FindWithTag ("Clone10").transform;
             player4camfoll.GetComponent<camerascript>().target = target22;
-            int kk = dice.GetComponentInChildren<Activefour> ().dicehot; 
-			int kk2 = dice.GetComponentInChildren<Activefour> ().p2index;
+            int thrown = dice.GetComponentInChildren<Activefour> ().dicehot; 
+			int square = dice.GetComponentInChildren<Activefour> ().p2index;
 			
-			int located = kk + kk2;
+			int located = thrown + square;
 			
 			if (dice.GetComponentInChildren<Activefour> ().p2 == 1) {
 				
@@ -222,10 +222,10 @@ Arrow4 = GameObject.Find ("Arrow4");
 			
 			target22 = GameObject.FindWithTag ("Clone11").transform;
             player4camfoll.GetComponent<camerascript>().target = target22;
-            int kk = dice.GetComponentInChildren<Activefour> ().dicehot; 
-			int kk2 = dice.GetComponentInChildren<Activefour> ().p3index;
+            int thrown = dice.GetComponentInChildren<Activefour> ().dicehot; 
+			int square = dice.GetComponentInChildren<Activefour> ().p3index;
 			
-			int located = kk + kk2;
+			int located = thrown + square;
 			
 			if (dice.GetComponentInChildren<Activefour> ().p3 == 1) {
 				
@@ -304,10 +304,10 @@ Arrow4 = GameObject.Find ("Arrow4");
 			
 			target22 = GameObject.FindWithTag ("Clone12").transform;
             player4camfoll.GetComponent<camerascript>().target = target22;
-            int kk = dice.GetComponentInChildren<Activefour> ().dicehot; 
-			int kk2 = dice.GetComponentInChildren<Activefour> ().p4index;
+            int thrown = dice.GetComponentInChildren<Activefour> ().dicehot; 
+			int square = dice.GetComponentInChildren<Activefour> ().p4index;
 			
-			int located = kk + kk2;
+			int located = thrown + square;
 			
 			if (dice.GetComponentInChildren<Activefour> ().p4 == 1) {
 				

@@ -261,14 +261,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld22.transform.position = BoardWaypoints.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activeone>().p1index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activeone>().p1index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Arrow1.SetActive(true);
                             Player1dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld22.transform.position = BoardWaypoints.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld22.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -279,14 +279,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld23.transform.position = BoardWaypoints.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activeone>().p2index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activeone>().p2index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play1Arrow1clone1.SetActive(true);
                             Player1Clone1dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld23.transform.position = BoardWaypoints.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld23.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -297,14 +297,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld24.transform.position = BoardWaypoints.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activeone>().p3index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activeone>().p3index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play1Arrow1clone2.SetActive(true);
                             Player1Clone2dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld24.transform.position = BoardWaypoints.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld24.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -315,14 +315,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld25.transform.position = BoardWaypoints.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activeone>().p4index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activeone>().p4index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play1Arrow1clone3.SetActive(true);
                             Player1Clone3dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld25.transform.position = BoardWaypoints.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld25.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -359,58 +359,58 @@ public class Dice : MonoBehaviour {
                 GetComponentInChildren<Activeone>().dicehot = GameControl.diceSideThrown;
             } else if (GameControl.diceSideThrown < 6) {
                 if (GetComponentInChildren<Activeone>().p1 == 1) {
-                    int sat = GetComponentInChildren<Activeone>().p1index;
-                    int summ = GameControl.diceSideThrown + sat;
-                    if (summ < 46) {
-                        BoardWaypoints.gameObject.transform.GetChild(summ).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activeone>().p1index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Arrow1.SetActive(true);
                         Player1dog.SetActive(true);
                         dice.GetComponent<Dice>().who1 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld22.transform.position = BoardWaypoints.gameObject.transform.GetChild(summ).GetComponent<Transform>().position;
+                        helloworld22.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                     }
                     GetComponentInChildren<Activeone>().dicehot = GameControl.diceSideThrown;
                 }
 
                 if (GetComponentInChildren<Activeone>().p2 == 1) {
-                    int sat = GetComponentInChildren<Activeone>().p2index;
-                    int summ = GameControl.diceSideThrown + sat;
-                    if (summ < 46) {
-                        BoardWaypoints.gameObject.transform.GetChild(summ).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activeone>().p2index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play1Arrow1clone1.SetActive(true);
                         Player1Clone1dog.SetActive(true);
                         dice.GetComponent<Dice>().who1 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld23.transform.position = BoardWaypoints.gameObject.transform.GetChild(summ).GetComponent<Transform>().position;
+                        helloworld23.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                     }
                     GetComponentInChildren<Activeone>().dicehot = GameControl.diceSideThrown;
                 }
 
                 if (GetComponentInChildren<Activeone>().p3 == 1) {
-                    int sat = GetComponentInChildren<Activeone>().p3index;
-                    int summ = GameControl.diceSideThrown + sat;
-                    if (summ < 46) {
-                        BoardWaypoints.gameObject.transform.GetChild(summ).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activeone>().p3index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play1Arrow1clone2.SetActive(true);
                         Player1Clone2dog.SetActive(true);
                         dice.GetComponent<Dice>().who1 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld24.transform.position = BoardWaypoints.gameObject.transform.GetChild(summ).GetComponent<Transform>().position;
+                        helloworld24.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
 
                     }
                     GetComponentInChildren<Activeone>().dicehot = GameControl.diceSideThrown;
                 }
 
                 if (GetComponentInChildren<Activeone>().p4 == 1) {
-                    int sat = GetComponentInChildren<Activeone>().p4index;
-                    int summ = GameControl.diceSideThrown + sat;
-                    if (summ < 46) {
-                        BoardWaypoints.gameObject.transform.GetChild(summ).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activeone>().p4index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play1Arrow1clone3.SetActive(true);
                         Player1Clone3dog.SetActive(true);
                         dice.GetComponent<Dice>().who1 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld25.transform.position = BoardWaypoints.gameObject.transform.GetChild(summ).GetComponent<Transform>().position;
+                        helloworld25.transform.position = BoardWaypoints.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                     }
                     GetComponentInChildren<Activeone>().dicehot = GameControl.diceSideThrown;
                 }
@@ -485,14 +485,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld22.transform.position = BoardWaypoints2.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activetwo>().p1index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints2.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activetwo>().p1index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Arrow2.SetActive(true);
                             Player2dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld22.transform.position = BoardWaypoints2.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld22.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -503,14 +503,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld23.transform.position = BoardWaypoints2.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activetwo>().p2index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints2.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activetwo>().p2index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play2Arrow2clone1.SetActive(true);
                             Player2Clone1dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld23.transform.position = BoardWaypoints2.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld23.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -521,14 +521,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld24.transform.position = BoardWaypoints2.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activetwo>().p3index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints2.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activetwo>().p3index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play2Arrow2clone2.SetActive(true);
                             Player2Clone2dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld24.transform.position = BoardWaypoints2.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld24.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 } if (GetComponentInChildren<Activetwo>().vivo4 == 0) {
@@ -538,14 +538,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld25.transform.position = BoardWaypoints2.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activetwo>().p4index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints2.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activetwo>().p4index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play2Arrow2clone3.SetActive(true);
                             Player2Clone3dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld25.transform.position = BoardWaypoints2.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld25.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -617,54 +617,54 @@ public class Dice : MonoBehaviour {
                 GetComponentInChildren<Activetwo>().dicehot = GameControl.diceSideThrown;
             } else if (GameControl.diceSideThrown < 6) {
                 if (GetComponentInChildren<Activetwo>().p1 == 1) {
-                    int rat = GetComponentInChildren<Activetwo>().p1index;
-                    int rum = GameControl.diceSideThrown + rat;
-                    if (rum < 46) {
-                        BoardWaypoints2.gameObject.transform.GetChild(rum).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activetwo>().p1index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Arrow2.SetActive(true);
                         Player2dog.SetActive(true);
                         dice.GetComponent<Dice>().who2 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld22.transform.position = BoardWaypoints2.gameObject.transform.GetChild(rum).GetComponent<Transform>().position;
+                        helloworld22.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activetwo>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activetwo>().p2 == 1) {
-                    int rat = GetComponentInChildren<Activetwo>().p2index;
-                    int rum = GameControl.diceSideThrown + rat;
-                    if (rum < 46) {
-                        BoardWaypoints2.gameObject.transform.GetChild(rum).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activetwo>().p2index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play2Arrow2clone1.SetActive(true);
                         Player2Clone1dog.SetActive(true);
                         dice.GetComponent<Dice>().who2 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld23.transform.position = BoardWaypoints2.gameObject.transform.GetChild(rum).GetComponent<Transform>().position;
+                        helloworld23.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activetwo>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activetwo>().p3 == 1) {
-                    int rat = GetComponentInChildren<Activetwo>().p3index;
-                    int rum = GameControl.diceSideThrown + rat;
-                    if (rum < 46) {
-                        BoardWaypoints2.gameObject.transform.GetChild(rum).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activetwo>().p3index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play2Arrow2clone2.SetActive(true);
                         Player2Clone2dog.SetActive(true);
                         dice.GetComponent<Dice>().who2 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld24.transform.position = BoardWaypoints2.gameObject.transform.GetChild(rum).GetComponent<Transform>().position;
+                        helloworld24.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activetwo>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activetwo>().p4 == 1) {
-                    int rat = GetComponentInChildren<Activetwo>().p4index;
-                    int rum = GameControl.diceSideThrown + rat;
-                    if (rum < 46) {
-                        BoardWaypoints2.gameObject.transform.GetChild(rum).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activetwo>().p4index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints2.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play2Arrow2clone3.SetActive(true);
                         Player2Clone3dog.SetActive(true);
                         dice.GetComponent<Dice>().who2 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld25.transform.position = BoardWaypoints2.gameObject.transform.GetChild(rum).GetComponent<Transform>().position;
+                        helloworld25.transform.position = BoardWaypoints2.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activetwo>().dicehot = GameControl.diceSideThrown;
                     }
                 }
@@ -773,14 +773,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld22.transform.position = BoardWaypoints3.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activethree>().p1index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints3.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activethree>().p1index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints3.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Arrow3.SetActive(true);
                             Player3dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld22.transform.position = BoardWaypoints3.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld22.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -791,14 +791,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld23.transform.position = BoardWaypoints3.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activethree>().p2index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints3.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activethree>().p2index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play3Arrow3clone1.SetActive(true);
                             Player3Clone1dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld23.transform.position = BoardWaypoints3.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld23.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -809,15 +809,15 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld24.transform.position = BoardWaypoints3.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activethree>().p3index;
+                        var square = GetComponentInChildren<Activethree>().p3index;
                         {
-                            var ab = GameControl.diceSideThrown + opo;
-                            if (ab < 46) {
-                                BoardWaypoints3.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                            var targetSquare = GameControl.diceSideThrown + square;
+                            if (targetSquare < 46) {
+                                BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                                 Play3Arrow3clone2.SetActive(true);
                                 Player3Clone2dog.SetActive(true);
                                 dice.GetComponent<Dice>().now1 = 1;
-                                helloworld24.transform.position = BoardWaypoints3.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                                helloworld24.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                             }
                         }
                     }
@@ -828,14 +828,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld25.transform.position = BoardWaypoints3.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activethree>().p4index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints3.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activethree>().p4index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play3Arrow3clone3.SetActive(true);
                             Player3Clone3dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld25.transform.position = BoardWaypoints3.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld25.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -907,54 +907,54 @@ public class Dice : MonoBehaviour {
                 GetComponentInChildren<Activethree>().dicehot = GameControl.diceSideThrown;
             } else if (GameControl.diceSideThrown < 6) {
                 if (GetComponentInChildren<Activethree>().p1 == 1) {
-                    int man = GetComponentInChildren<Activethree>().p1index;
-                    int sha = GameControl.diceSideThrown + man;
-                    if (sha < 46) {
-                        BoardWaypoints3.gameObject.transform.GetChild(sha).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activethree>().p1index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Arrow3.SetActive(true);
                         Player3dog.SetActive(true);
                         dice.GetComponent<Dice>().who3 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld22.transform.position = BoardWaypoints3.gameObject.transform.GetChild(sha).GetComponent<Transform>().position;
+                        helloworld22.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activethree>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activethree>().p2 == 1) {
-                    int man = GetComponentInChildren<Activethree>().p2index;
-                    int sha = GameControl.diceSideThrown + man;
-                    if (sha < 46) {
-                        BoardWaypoints3.gameObject.transform.GetChild(sha).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activethree>().p2index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play3Arrow3clone1.SetActive(true);
                         Player3Clone1dog.SetActive(true);
                         dice.GetComponent<Dice>().who3 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld23.transform.position = BoardWaypoints3.gameObject.transform.GetChild(sha).GetComponent<Transform>().position;
+                        helloworld23.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activethree>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activethree>().p3 == 1) {
-                    int man = GetComponentInChildren<Activethree>().p3index;
-                    int sha = GameControl.diceSideThrown + man;
-                    if (sha < 46) {
-                        BoardWaypoints3.gameObject.transform.GetChild(sha).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activethree>().p3index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play3Arrow3clone2.SetActive(true);
                         Player3Clone2dog.SetActive(true);
                         dice.GetComponent<Dice>().who3 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld24.transform.position = BoardWaypoints3.gameObject.transform.GetChild(sha).GetComponent<Transform>().position;
+                        helloworld24.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activethree>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activethree>().p4 == 1) {
-                    int man = GetComponentInChildren<Activethree>().p4index;
-                    int sha = GameControl.diceSideThrown + man;
-                    if (sha < 46) {
-                        BoardWaypoints3.gameObject.transform.GetChild(sha).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activethree>().p4index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints3.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play3Arrow3clone3.SetActive(true);
                         Player3Clone3dog.SetActive(true);
                         dice.GetComponent<Dice>().who3 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld25.transform.position = BoardWaypoints3.gameObject.transform.GetChild(sha).GetComponent<Transform>().position;
+                        helloworld25.transform.position = BoardWaypoints3.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activethree>().dicehot = GameControl.diceSideThrown;
                     }
                 }
@@ -1067,14 +1067,14 @@ public class Dice : MonoBehaviour {
                         helloworld22.transform.position = BoardWaypoints4.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                         dice.GetComponent<Dice>().now1 = 1;
                     } else {
-                        var opo = GetComponentInChildren<Activefour>().p1index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints4.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activefour>().p1index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Arrow4.SetActive(true);
                             Player4dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld22.transform.position = BoardWaypoints4.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld22.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -1085,14 +1085,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld23.transform.position = BoardWaypoints4.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activefour>().p2index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints4.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activefour>().p2index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play4Arrow4clone1.SetActive(true);
                             Player4Clone1dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld23.transform.position = BoardWaypoints4.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld23.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -1103,14 +1103,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld24.transform.position = BoardWaypoints4.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activefour>().p3index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints4.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activefour>().p3index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play4Arrow4clone2.SetActive(true);
                             Player4Clone2dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld24.transform.position = BoardWaypoints4.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld24.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -1121,14 +1121,14 @@ public class Dice : MonoBehaviour {
                         dice.GetComponent<Dice>().now1 = 1;
                         helloworld25.transform.position = BoardWaypoints4.gameObject.transform.GetChild(1).GetComponent<Transform>().position;
                     } else {
-                        var opo = GetComponentInChildren<Activefour>().p4index;
-                        var ab = GameControl.diceSideThrown + opo;
-                        if (ab < 46) {
-                            BoardWaypoints4.gameObject.transform.GetChild(ab).gameObject.GetComponent<BoxCollider>().enabled = true;
+                        var square = GetComponentInChildren<Activefour>().p4index;
+                        var targetSquare = GameControl.diceSideThrown + square;
+                        if (targetSquare < 46) {
+                            BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                             Play4Arrow4clone3.SetActive(true);
                             Player4Clone3dog.SetActive(true);
                             dice.GetComponent<Dice>().now1 = 1;
-                            helloworld25.transform.position = BoardWaypoints4.gameObject.transform.GetChild(ab).GetComponent<Transform>().position;
+                            helloworld25.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         }
                     }
                 }
@@ -1177,54 +1177,54 @@ public class Dice : MonoBehaviour {
                 GetComponentInChildren<Activefour>().dicehot = GameControl.diceSideThrown;
             } else if (GameControl.diceSideThrown < 6) {
                 if (GetComponentInChildren<Activefour>().p1 == 1) {
-                    int yes = GetComponentInChildren<Activefour>().p1index;
-                    int no = GameControl.diceSideThrown + yes;
-                    if (no < 46) {
-                        BoardWaypoints4.gameObject.transform.GetChild(no).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activefour>().p1index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Arrow4.SetActive(true);
                         Player4dog.SetActive(true);
                         dice.GetComponent<Dice>().who4 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld22.transform.position = BoardWaypoints4.gameObject.transform.GetChild(no).GetComponent<Transform>().position;
+                        helloworld22.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activefour>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activefour>().p2 == 1) {
-                    int yes = GetComponentInChildren<Activefour>().p2index;
-                    int no = GameControl.diceSideThrown + yes;
-                    if (no < 46) {
-                        BoardWaypoints4.gameObject.transform.GetChild(no).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activefour>().p2index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play4Arrow4clone1.SetActive(true);
                         Player4Clone1dog.SetActive(true);
                         dice.GetComponent<Dice>().who4 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld23.transform.position = BoardWaypoints4.gameObject.transform.GetChild(no).GetComponent<Transform>().position;
+                        helloworld23.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activefour>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activefour>().p3 == 1) {
-                    int yes = GetComponentInChildren<Activefour>().p3index;
-                    int no = GameControl.diceSideThrown + yes;
-                    if (no < 46) {
-                        BoardWaypoints4.gameObject.transform.GetChild(no).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activefour>().p3index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play4Arrow4clone2.SetActive(true);
                         Player4Clone2dog.SetActive(true);
                         dice.GetComponent<Dice>().who4 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld24.transform.position = BoardWaypoints4.gameObject.transform.GetChild(no).GetComponent<Transform>().position;
+                        helloworld24.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activefour>().dicehot = GameControl.diceSideThrown;
                     }
                 }
                 if (GetComponentInChildren<Activefour>().p4 == 1) {
-                    int yes = GetComponentInChildren<Activefour>().p4index;
-                    int no = GameControl.diceSideThrown + yes;
-                    if (no < 46) {
-                        BoardWaypoints4.gameObject.transform.GetChild(no).gameObject.GetComponent<BoxCollider>().enabled = true;
+                    int square = GetComponentInChildren<Activefour>().p4index;
+                    int targetSquare = GameControl.diceSideThrown + square;
+                    if (targetSquare < 46) {
+                        BoardWaypoints4.gameObject.transform.GetChild(targetSquare).gameObject.GetComponent<BoxCollider>().enabled = true;
                         Play4Arrow4clone3.SetActive(true);
                         Player4Clone3dog.SetActive(true);
                         dice.GetComponent<Dice>().who4 = 1;
                         dice.GetComponent<Dice>().now1 = 1;
-                        helloworld25.transform.position = BoardWaypoints4.gameObject.transform.GetChild(no).GetComponent<Transform>().position;
+                        helloworld25.transform.position = BoardWaypoints4.gameObject.transform.GetChild(targetSquare).GetComponent<Transform>().position;
                         GetComponentInChildren<Activefour>().dicehot = GameControl.diceSideThrown;
                     }
                 }
