@@ -35,16 +35,23 @@ public class floorlight : MonoBehaviour
     {
         // Both ad fields stay null until this wait ends; ShowInterstitialAd does nothing before then.
         yield return new WaitForSeconds(20);
+        NewInterstitial();
+        NewBanner();
+        StartCoroutine(LoadInterstitialLater());
+    }
+    // The ads and their event hooks, made at the start and again after each destroy.
+    void NewInterstitial()
+    {
         MyinterstitialAd = new InterstitialAd(InterstitialAdID);
-        mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
-
-        mybannerview.OnAdLoaded += HandleOnAdClosedban;
-        mybannerview.OnAdFailedToLoad += HandleOnAdFailedToLoadban;
-
         MyinterstitialAd.OnAdClosed += HandleOnAdClosed;
         MyinterstitialAd.OnAdLoaded += HandleOnAdLoad;
         MyinterstitialAd.OnAdFailedToLoad += HandleOnAdFailedToLoad;
-        StartCoroutine(LoadInterstitialLater());
+    }
+    void NewBanner()
+    {
+        mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
+        mybannerview.OnAdLoaded += HandleOnAdClosedban;
+        mybannerview.OnAdFailedToLoad += HandleOnAdFailedToLoadban;
     }
     IEnumerator LoadInterstitialLater()
     {
@@ -76,9 +83,7 @@ public class floorlight : MonoBehaviour
         // Runs 65 seconds after a banner request, and hidebanner then waits 85 more before the
         // next request, so one cycle takes 65 + 85 = 150 seconds.
         mybannerview.Destroy();
-        mybannerview = new BannerView(bannerID, AdSize.Banner, AdPosition.BottomLeft);
-        mybannerview.OnAdLoaded += HandleOnAdClosedban;
-        mybannerview.OnAdFailedToLoad += HandleOnAdFailedToLoadban;
+        NewBanner();
         hidebanner();
     }
 
@@ -125,10 +130,7 @@ public class floorlight : MonoBehaviour
     public void HandleOnAdClosed(object sender, System.EventArgs args)
     {
         MyinterstitialAd.Destroy();
-        MyinterstitialAd = new InterstitialAd(InterstitialAdID);
-        MyinterstitialAd.OnAdClosed += HandleOnAdClosed;
-        MyinterstitialAd.OnAdLoaded += HandleOnAdLoad;
-        MyinterstitialAd.OnAdFailedToLoad += HandleOnAdFailedToLoad;
+        NewInterstitial();
         LoadInterstitialAd();
     }
     public void HandleOnAdLoad(object sender, System.EventArgs args)
